@@ -1,0 +1,12 @@
+using UnityEngine;
+
+public class PreloadingProgressButtonEvents : MonoBehaviour {
+	
+
+	/// <summary>
+	/// Click handler with no effect.
+	/// </summary>
+	public void OnClickAction()
+	{
+	}
+}

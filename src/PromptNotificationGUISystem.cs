@@ -1,0 +1,42 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+/// <summary>
+/// Notice prompt whose body text is given by the caller rather than by the language system.
+/// </summary>
+public class PromptNotificationGUISystem : PromptGUISystem
+{
+	// ==========================================================================
+
+
+	public PromptNotificationGUISystem(Camera camera) 
+	{
+		Init( "PromptNotificationGUI", camera);
+	}
+
+	// ==========================================================================
+
+	public override void showGUI()
+	{
+		base.showGUI();
+
+	}
+
+	// --------------------------------------------------------------------------
+
+	public void setContentText( string content)
+	{
+		Transform trans = m_prefabGUI.transform;
+		Text txtForInitSlots = trans.GetComponentInChildren<Text>();
+		// If the prefab has no Text child, nothing is changed.
+		if( txtForInitSlots == null )
+		{
+			return;
+		}
+
+		txtForInitSlots.text = content;
+		GameEngine.m_languageSystem.setLanguageFont( txtForInitSlots );
+
+	}
+
+}

@@ -1,0 +1,42 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+/// <summary>
+/// Restore-purchases notice whose body text is given by the caller.
+/// </summary>
+public class PromptRestorePurchasedGUISystem : PromptGUISystem
+{
+	// ==========================================================================
+
+
+	public PromptRestorePurchasedGUISystem(Camera camera) 
+	{
+        Init("PromptRestorePurchasedGUI", camera);
+	}
+
+	// ==========================================================================
+
+	public override void showGUI()
+	{
+		base.showGUI();
+	}
+
+	/// <summary>
+	/// Writes caller text into the first Text child; returns without changes if there is none;
+	/// m_prefabGUI must already exist.
+	/// </summary>
+	public void setContentText( string content)
+	{
+		Transform trans = m_prefabGUI.transform;
+		Text txtForInitSlots = trans.GetComponentInChildren<Text>();
+		if( txtForInitSlots == null )
+		{
+			return;
+		}
+
+		txtForInitSlots.text = content;
+		GameEngine.m_languageSystem.setLanguageFont( txtForInitSlots );
+
+	}
+
+}

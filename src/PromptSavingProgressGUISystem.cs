@@ -1,0 +1,44 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+
+/// <summary>
+/// Shown while data is being saved; it has no button handler here, so it has to be closed
+/// elsewhere.
+/// </summary>
+public class PromptSavingProgressGUISystem : PromptGUISystem
+{
+	// ==========================================================================
+
+	public PromptSavingProgressGUISystem(Camera camera) 
+    {
+        Init( "PromptSavingProgressGUI", camera );
+    }
+
+	// ==========================================================================
+
+	public override void showGUI()
+	{
+		base.showGUI();
+        updateText();
+	}
+
+    // --------------------------------------------------------------------------
+
+	public void updateText()
+	{
+		Transform trans = m_prefabGUI.transform;
+		Text txtForInitSlots = trans.GetComponentInChildren<Text>();
+		if( txtForInitSlots == null )
+		{
+			return;
+		}
+
+		txtForInitSlots.text = GameEngine.m_languageSystem.getSavingDataText();
+		GameEngine.m_languageSystem.setLanguageFont( txtForInitSlots );
+
+	}
+
+	// --------------------------------------------------------------------------
+
+}
