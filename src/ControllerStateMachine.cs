@@ -59,7 +59,7 @@ public class ControllerStateMachine
         GameEngine.m_tutorialSystem.m_animation_selection_timer = 0.0f;
         
         // Layer is set on the prefab's whole hierarchy so the main camera renders the prompt.
-        GameEngine.recursiveSetLayer(GameEngine.m_tutorialSystem.m_promptSelectionGuide.m_prefabGUI.transform, LayerMask.NameToLayer("Default"));
+        GameEngine.m_tutorialSystem.m_promptSelectionGuide.m_prefabGUI.transform.recursiveSetLayer(LayerMask.NameToLayer("Default"));
     }
     
     public static void state_selectParts_exec(UnityEngine.Object buffer) 
@@ -74,13 +74,13 @@ public class ControllerStateMachine
         {
             Vector3 cameraPos = GameEngine.m_CameraMain.transform.position;
             Vector2 pixelCoords = PixelPerfectCamera.cursorToWorldPosition(GameEngine.m_CameraMain.orthographicSize, TouchInput.m_cursor, 0.0f);
-            // Half-cell shift plus camera offset, then truncation, e.g. world x 2.6 becomes cell
-            // 3; truncation goes toward zero, so negative coordinates do not floor.
+            // Half-cell shift plus camera offset, then flooring, e.g. world x 2.6 becomes cell 3
+            // and a tap left of or below the grid gives a negative cell.
             pixelCoords += new Vector2(0.5f, 0.5f);
             pixelCoords += new Vector2(cameraPos.x, cameraPos.y);
             
-            int x = (int)(pixelCoords.x / 1.0f);
-            int y = (int)(pixelCoords.y / 1.0f);
+            int x = Mathf.FloorToInt(pixelCoords.x / 1.0f);
+            int y = Mathf.FloorToInt(pixelCoords.y / 1.0f);
             
             GameEngine.m_designerSystem.m_selectedGridX = x;
             GameEngine.m_designerSystem.m_selectedGridY = y;
@@ -236,8 +236,10 @@ public class ControllerStateMachine
         int index = GameEngine.m_controllerSystem.m_controllerPairs.Count - 1;
         
         ControllerSystem.ControllerPair pair = GameEngine.m_controllerSystem.getControllerPairAt(x, y, operationID);
-        // The pair is looked up and stored for undo before removal, while it still exists.
-        GameEngine.m_designerSystem.m_undoSystem.addControllerStep(type, pair);
+        // The pair is looked up and stored for undo before removal, while it still exists; with
+        // nothing bound there is nothing to undo.
+        if (pair.m_btnName != string.Empty)
+            GameEngine.m_designerSystem.m_undoSystem.addControllerStep(type, pair);
         
         GameEngine.m_controllerSystem.removeControllerIfOperationExists(component, operationID);
         // The state changes before the display update, so updateComponentControllerDisplay runs

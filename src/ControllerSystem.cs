@@ -425,8 +425,8 @@ public class ControllerSystem
 	}
 
 	/// <summary>
-	/// Binds the given button to the selected operation of the selected part, recording undo steps
-	/// for each pair about to be overwritten before changing the list.
+	/// Binds the given button to the selected operation of the selected part, recording one undo
+	/// batch: each pair about to be overwritten before changing the list, then the new binding.
 	/// </summary>
 	public void generateControllerInput( string controllerName )
 	{
@@ -439,13 +439,15 @@ public class ControllerSystem
 
 		// Find the component
 		PhysicsObject phyObject = designerSystem.findComponentAt( gridX, gridY );
+		GameEngine.m_designerSystem.m_undoSystem.addBatchStep( UndoSystem.OPERATION_BATCH_BEGIN );
 		
 		// If the controller does not exist on selected part
 		if( !checkControllerExists( controllerName, phyObject ) )
         {
 			int indexType = 201;
 			ControllerPair controllerPair = GameEngine.m_controllerSystem.getControllerPairAt( gridX, gridY, operationID );
-			GameEngine.m_designerSystem.m_undoSystem.addControllerStep( indexType, controllerPair );
+			if( controllerPair.m_btnName != string.Empty )
+				GameEngine.m_designerSystem.m_undoSystem.addControllerStep( indexType, controllerPair );
 			
 			removeControllerIfOperationExists( phyObject, operationID );			
 			addTriggerTarget( controllerName, phyObject, operationID );
@@ -472,6 +474,8 @@ public class ControllerSystem
 			removeTriggerTarget( controllerName, phyObject );
 			addTriggerTarget( controllerName, phyObject, operationID );
 		}
+		GameEngine.m_designerSystem.m_undoSystem.addControllerStep( UndoSystem.OPERATION_ADD_CONTROLLER, m_controllerPairs[getControllerPairIndex( operationID, phyObject )] );
+		GameEngine.m_designerSystem.m_undoSystem.addBatchStep( UndoSystem.OPERATION_BATCH_END );
 
 		// Update controller display
 		updateComponentControllerDisplay( phyObject, true );

@@ -916,6 +916,7 @@ int worldCount = GameEngine.m_worldLevelSystem.m_worldLevels.Count - 1;
 
 if(worldIndex < worldCount)
 GameEngine.m_worldLevelSystem.m_unlockedWorlds[worldIndex + 1] = true;
+VELBELIX_FileIOSystem.saveLocalData_LevelData();
 
 GameEngine.m_transition_waiting_duration = 120;
 // The timer counts down 120 frames before the reward subsystem starts its own sequence.

@@ -71,7 +71,7 @@ public partial class LanguageSystem
 		// The name is always appended after the lead-in, so every translation has to read with the
 		// item name last. A language that needs the name mid-sentence would need a different
 		// layout here. This line sits outside the language chain.
-		_return += ( getHighlightedText ( getObjectNameByType ( itemType ) ) );
+		_return += ( getHighlightedText ( GameEngine.m_designerSystem.getObjectNameByType ( itemType ) ) );
 
 		return _return;
 	}

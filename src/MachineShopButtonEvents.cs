@@ -72,8 +72,8 @@ public class MachineShopButtonEvents : MonoBehaviour
 		GameObject.Destroy(transform.root.gameObject);
 		GameEngine.m_audioSystem.playButtonClick();
 
-        // on level 1 show simulation button only
-        if (GameEngine.m_worldLevelSystem.m_currentLevel == 1)
+        // in world 1 show simulation button only
+        if (GameEngine.m_worldLevelSystem.m_currentWorld == 1)
             GameEngine.m_mapEditorSystem.m_GUI.showSimulationButtonOnly();
     }
     

@@ -24,7 +24,7 @@ public class MachineShopSelectionSystem : SlideableSelectionSystem
 		
 	}
 	
-	public virtual void Init (	int				nMaxItemDisplay, 
+	public override void Init (	int				nMaxItemDisplay, 
 								int				nItemCategory,
 								float 			itemWidth,
 								float 			itemHeight,

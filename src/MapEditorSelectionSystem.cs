@@ -352,7 +352,7 @@ public class MapEditorSelectionSystem : SlideableSelectionSystem
             go.layer = LayerMask.NameToLayer("UI");
             for (int ii = 0; ii < go.transform.childCount; ii++)
             {
-                GameEngine.recursiveSetLayer(go.transform.GetChild(ii), go.layer);
+                go.transform.GetChild(ii).recursiveSetLayer(go.layer);
             }
             // The slot position comes only from the index. For example, with an item width of 2,
             // index 3 sits at x = 6, while y and z come from the display position.
@@ -512,7 +512,7 @@ public class MapEditorSelectionSystem : SlideableSelectionSystem
             return;
 
         int selectedItemType = m_itemList[m_currentSelection];
-        string name = GameEngine.m_languageSystem.getObjectNameByType(selectedItemType);
+        string name = GameEngine.m_designerSystem.getObjectNameByType(selectedItemType);
         GameEngine.m_mapEditorSystem.m_GUI.setItemDisplayName(name);
 
         bool bUnlockedCheck = checkItemUnlocked(selectedItemType);

@@ -76,13 +76,9 @@ public class PhysicsFerrisWheelManualStateMachine
 		physicsScript.m_transitionTimer = UnityEngine.Random.Range(180, 600);
 	}
 
-	/// <summary>
-	/// Reads the timer and states through a PhysicsDropTower component on the same object, not
-	/// PhysicsFerrisWheelManual.
-	/// </summary>
 	public static void state_deactivate_exec(UnityEngine.Object buffer)
 	{
-		PhysicsDropTower physicsScript = (buffer as GameObject).GetComponent<PhysicsDropTower>();
+		PhysicsFerrisWheelManual physicsScript = (buffer as GameObject).GetComponent<PhysicsFerrisWheelManual>();
 
 		// A timer already at 0 or below never reaches the change, so the state stays put.
 		if (physicsScript.m_transitionTimer > 0)

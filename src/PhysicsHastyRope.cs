@@ -49,7 +49,7 @@ public class PhysicsHastyRope : PhysicsShooter
 
 		setCurrentTimer(0);
 
-		setDuration(2);
+		m_duration = 2;
 		
 		m_stateIdle.m_lpfnEntry = new State._lpfnState(PhysicsHastyRopeStateMachine.state_idle_entry);
 		m_stateIdle.m_lpfnExec = new State._lpfnState(PhysicsHastyRopeStateMachine.state_idle_exec);

@@ -29,6 +29,17 @@ public class PromptThrashButtonEvents : MonoBehaviour
 				GameEngine.m_mapEditorSystem.m_GUI.hideItemFrame();
 			}
 		}
+		else if( GameEngine.m_stateMachine.m_currentState == GameEngine.m_stateDesignMode )
+		{
+			// The machine goes to the undo history, the grid is emptied, and design mode comes back
+			// with its menu and item list.
+			GameEngine.m_designerSystem.m_undoSystem.addCreationDataUponDestroyAll( CustomCreationDesignedSelectionSystem.createBluePrintFromDesignedObjects() );
+			GameEngine.m_designerSystem.DestroyAllDesignedObjects();
+			GameEngine.m_designerSystem.clearMap();
+			GameEngine.m_controllerSystem.removeAllControllers();
+			GameEngine.m_savingReminderSystem.markChanges();
+			GameEngine.m_stateMachine.changeState( GameEngine.m_stateDesignMode );
+		}
 
 		// Destroying the prompt takes this script with it; the sound call after it still runs
 		// because Destroy takes effect at the end of the frame.

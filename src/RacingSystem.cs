@@ -104,8 +104,9 @@ public class RacingSystem : PromptGUISystem
 			GameEngine.m_playerSystem.m_racingTimer = 0.0f;
 		}
 
-		// Replaces the best time only when it is strictly greater than the current time.
-		if(GameEngine.m_playerSystem.m_racingBestTimer > GameEngine.m_playerSystem.m_racingTimer)
+		// Replaces the best time when none is recorded (zero or less) or when it is strictly greater
+		// than the current time.
+		if(GameEngine.m_playerSystem.m_racingBestTimer <= 0.0f || GameEngine.m_playerSystem.m_racingBestTimer > GameEngine.m_playerSystem.m_racingTimer)
 		{
 			GameEngine.m_playerSystem.m_racingBestTimer = GameEngine.m_playerSystem.m_racingTimer;
 			m_bRacingNewRecord = true;

@@ -196,11 +196,11 @@ public class UndoSystem {
 				GameEngine.m_menuGUISystem.hideUndoButton();
 			}			
 			
-			// looping until we reach the BATCH_BEGIN
+			// looping until we reach the BATCH_BEGIN, or the history runs out
 			while(true)
 			{
 			lastIndex = m_operationArrays.Count-1;
-			if(m_operationArrays[lastIndex] == OPERATION_BATCH_BEGIN)
+			if(lastIndex < 0 || m_operationArrays[lastIndex] == OPERATION_BATCH_BEGIN)
 			{
 				undoStep();
 				return;

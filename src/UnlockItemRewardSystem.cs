@@ -124,6 +124,7 @@ public class UnlockItemRewardSystem {
 	public void clearChanges()
 	{
 		m_bNewItemUnlocked = false;
+		m_selectionSystem.m_itemList.Clear();
 	}
 	
 	public bool isNewItemUnlocked()

@@ -854,9 +854,9 @@ public class VELBELIX_FileIOSystem
 				if (GameEngine.m_worldLevelSystem.m_worldLevels[j].m_bMissionsCompleted[k] == false)
 				{
 					//
-					//assign giving timer because players sometimes failed and read the old record instead of giving time
+					//assign no time (-1, as preloadWorlds starts it) because players sometimes failed and read the old record instead of giving time
 					//
-					completeTimerSaved = 999999;
+					completeTimerSaved = -1;
 				}
 				GameEngine.m_worldLevelSystem.m_worldLevels[j].m_completedTimers[k] = completeTimerSaved;
 			}
@@ -1610,13 +1610,13 @@ public class VELBELIX_FileIOSystem
 		string bytelId3 = "_XIDOEYCUI1FHGZEMTUEIQCM_";
 		bool tmpData = FileIOSystem.loadBooleanData(bytelId3);
 		//
-		GameEngine.m_bEmailFeedback = tmpData;
+		GameEngine.m_bFacebookFollow = tmpData;
 	}
 
 	public static void saveLocalData_FacebookFollow()
 	{
 		string bytelId3 = "_XIDOEYCUI1FHGZEMTUEIQCM_";
-		bool tmpData = GameEngine.m_bEmailFeedback;
+		bool tmpData = GameEngine.m_bFacebookFollow;
 		//
 		FileIOSystem.saveBooleanData(bytelId3, tmpData);
 	}

@@ -64,16 +64,16 @@ public class WaterCollider : MonoBehaviour
             Rigidbody parentRigidbody = collideObject.transform.root.GetComponent<Rigidbody>();
             if (parentRigidbody != null)
             {
-                parentRigidbody.angularDrag = WATER_VELOCITY_DRAG;
-                parentRigidbody.drag = WATER_ANGULAR_DRAG;
+                parentRigidbody.angularDrag = WATER_ANGULAR_DRAG;
+                parentRigidbody.drag = WATER_VELOCITY_DRAG;
             }
             return;
         }
 
         if (physicsObj != null)
         {
-            rigidbody.angularDrag = WATER_VELOCITY_DRAG;
-            rigidbody.drag = WATER_ANGULAR_DRAG;
+            rigidbody.angularDrag = WATER_ANGULAR_DRAG;
+            rigidbody.drag = WATER_VELOCITY_DRAG;
         }
         else
         {

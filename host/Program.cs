@@ -1,0 +1,206 @@
+// The host: plays the engine's part for the game's scripts. It creates the scene object
+// "GameEngine" with the components the code expects on it, drives frames through the engine
+// stand-in's loop, delivers taps and button clicks, and prints each change of the main state.
+// It computes nothing of the game itself.
+using System;
+using System.Globalization;
+using System.Linq;
+using System.Reflection;
+using UnityEngine;
+
+public static class Host
+{
+	static State m_lastState;
+
+	public static void Main(string[] args)
+	{
+		start();
+
+		if(args.Length > 0)
+		{
+			foreach(string command in string.Join(" ", args).Split(new[] { ';', '\n' }, StringSplitOptions.RemoveEmptyEntries))
+			{
+				run(command);
+			}
+			return;
+		}
+
+		string line;
+		while((line = Console.ReadLine()) != null)
+		{
+			run(line);
+		}
+	}
+
+	// --------------------------------------------------------------------------
+
+	/// <summary>
+	/// Creates the scene object "GameEngine" with GameEngine and the components beside it.
+	/// </summary>
+	public static void start()
+	{
+		m_lastState = null;
+		GameObject gameEngine = new GameObject("GameEngine");
+		gameEngine.SetActive(false);
+		gameEngine.AddComponent<MonetizationAds>();
+		gameEngine.AddComponent<AsyncResourcesLoader>();
+		gameEngine.AddComponent<WebApplicationSystem>();
+		gameEngine.AddComponent<GameEngine>();
+		gameEngine.SetActive(true);
+	}
+
+	// --------------------------------------------------------------------------
+
+	/// <summary>
+	/// Runs one command: frames N, tap X Y, click OBJECT Component.Method [ARG], state.
+	/// </summary>
+	public static void run(string command)
+	{
+		string[] words = command.Trim().Split(new[] { ' ', '\t' }, StringSplitOptions.RemoveEmptyEntries);
+		if(words.Length == 0)
+		{
+			return;
+		}
+
+		switch(words[0])
+		{
+		case "frames":
+			frames(int.Parse(words[1]));
+			break;
+		case "tap":
+			tap(float.Parse(words[1], CultureInfo.InvariantCulture), float.Parse(words[2], CultureInfo.InvariantCulture));
+			break;
+		case "click":
+			click(words[1], words[2], words.Length > 3 ? words[3] : null);
+			break;
+		case "state":
+			Console.WriteLine(describeState());
+			break;
+		default:
+			Console.WriteLine("unknown command: " + command);
+			break;
+		}
+	}
+
+	// --------------------------------------------------------------------------
+
+	public static void frames(int count)
+	{
+		for(int i = 0; i < count; i++)
+		{
+			EngineLoop.step();
+			reportStateChange();
+		}
+	}
+
+	// --------------------------------------------------------------------------
+
+	/// <summary>
+	/// Presses the pointer at a screen pixel for one frame, then releases it for one frame.
+	/// </summary>
+	public static void tap(float x, float y)
+	{
+		Input.setMouse(new Vector3(x, y, 0.0f), true);
+		frames(1);
+		Input.setMouse(new Vector3(x, y, 0.0f), false);
+		frames(1);
+	}
+
+	// --------------------------------------------------------------------------
+
+	/// <summary>
+	/// What the engine's UI does when a button is pressed: calls the handler on the component of
+	/// the named object that the prefab would carry.
+	/// </summary>
+	public static void click(string objectName, string handler, string argument)
+	{
+		GameObject target = findObject(objectName);
+		if(target == null)
+		{
+			Console.WriteLine("click: no object " + objectName);
+			return;
+		}
+
+		string[] parts = handler.Split('.');
+		Type componentType = typeof(GameEngine).Assembly.GetType(parts[0]);
+		if(componentType == null)
+		{
+			Console.WriteLine("click: no component " + parts[0]);
+			return;
+		}
+
+		Component component = target.GetComponent(componentType);
+		if(component == null)
+		{
+			component = target.AddComponent(componentType);
+		}
+
+		MethodInfo method = componentType.GetMethod(parts[1], BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance);
+		if(method == null)
+		{
+			Console.WriteLine("click: no handler " + handler);
+			return;
+		}
+
+		object[] arguments = method.GetParameters().Select(p => Convert.ChangeType(argument, p.ParameterType, CultureInfo.InvariantCulture)).ToArray();
+		method.Invoke(component, arguments);
+		reportStateChange();
+	}
+
+	// --------------------------------------------------------------------------
+
+	/// <summary>
+	/// Finds an active scene object by name, its prefab clone ("Name(Clone)") included.
+	/// </summary>
+	public static GameObject findObject(string objectName)
+	{
+		GameObject[] objects = UnityEngine.Object.FindObjectsOfType<GameObject>();
+		return objects.FirstOrDefault(o => o.activeInHierarchy && o.name == objectName)
+			?? objects.FirstOrDefault(o => o.activeInHierarchy && o.name == objectName + "(Clone)");
+	}
+
+	// --------------------------------------------------------------------------
+
+	public static string stateName(State state)
+	{
+		if(state == null)
+		{
+			return "none";
+		}
+
+		FieldInfo field = typeof(GameEngine).GetFields(BindingFlags.Public | BindingFlags.Static)
+			.FirstOrDefault(f => f.FieldType == typeof(State) && f.GetValue(null) == state);
+		return field == null ? "unknown" : field.Name;
+	}
+
+	// --------------------------------------------------------------------------
+
+	public static string describeState()
+	{
+		string state = GameEngine.m_stateMachine == null ? "none" : stateName(GameEngine.m_stateMachine.m_currentState);
+		string world = GameEngine.m_worldLevelSystem == null ? "-" : GameEngine.m_worldLevelSystem.m_currentWorld.ToString();
+		string level = GameEngine.m_worldLevelSystem == null ? "-" : GameEngine.m_worldLevelSystem.m_currentLevel.ToString();
+		string money = GameEngine.m_playerSystem == null ? "-" : GameEngine.m_playerSystem.m_money.ToString();
+		return "state: " + state + " world: " + world + " level: " + level + " money: " + money;
+	}
+
+	// --------------------------------------------------------------------------
+
+	/// <summary>
+	/// Prints the main state when it has changed since the last look. Where more than one change
+	/// happened in between, the state that was left last is shown as well.
+	/// </summary>
+	static void reportStateChange()
+	{
+		if(GameEngine.m_stateMachine == null || GameEngine.m_stateMachine.m_currentState == m_lastState)
+		{
+			return;
+		}
+
+		State current = GameEngine.m_stateMachine.m_currentState;
+		State prev = GameEngine.m_stateMachine.m_prevState;
+		string path = (prev != m_lastState && m_lastState != null) ? stateName(m_lastState) + " -> ... -> " : "";
+		Console.WriteLine("state: " + path + stateName(prev) + " -> " + stateName(current));
+		m_lastState = current;
+	}
+}

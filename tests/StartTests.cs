@@ -1,0 +1,39 @@
+using UnityEngine;
+using UnityEngine.UI;
+using Xunit;
+
+public class StartTests : GameTest
+{
+	[Fact]
+	public void theHostStartsGameEngineAndEntersGameInit()
+	{
+		Assert.Equal("m_stateGameInit", Host.stateName(current));
+		Assert.Same(GameEngine.m_stateIdle, GameEngine.m_stateMachine.m_prevState);
+		Assert.NotNull(GameEngine.m_gameInitLanguageGUISystem.m_prefabGUI);
+	}
+
+	[Fact]
+	public void aPromptIsCreatedShownHiddenAndDestroyed()
+	{
+		PromptSaveGUISystem prompt = new PromptSaveGUISystem(GameEngine.m_CameraSecondary);
+		prompt.hideGUI();
+		Assert.Null(prompt.m_prefabGUI);
+
+		prompt.createGUIPrefab();
+		GameObject shown = prompt.m_prefabGUI;
+		Assert.Null(shown.transform.parent);
+		Assert.Same(GameEngine.m_CameraSecondary, shown.GetComponent<Canvas>().worldCamera);
+
+		prompt.showGUI();
+		Assert.True(shown.GetComponent<Canvas>().enabled);
+		Assert.Equal(GameEngine.m_languageSystem.getOverwriteFileText(), shown.GetComponentInChildren<Text>().text);
+
+		prompt.hideGUI();
+		Assert.False(shown.GetComponent<Canvas>().enabled);
+
+		prompt.destroyGUI();
+		Assert.Null(prompt.m_prefabGUI);
+		Assert.True(shown == null);
+		prompt.destroyGUI();
+	}
+}
