@@ -35,11 +35,16 @@ public static class Host
 	// --------------------------------------------------------------------------
 
 	/// <summary>
-	/// Creates the scene object "GameEngine" with GameEngine and the components beside it.
+	/// Loads the scene: the object "GameEngine" with GameEngine and the components beside it, and
+	/// the game components that the scene's controller panel carries (its two joystick knobs).
 	/// </summary>
 	public static void start()
 	{
 		m_lastState = null;
+		Transform controllerPanel = GameObject.Find("ControllerGUI").transform.FindChild("ControllerPanel");
+		controllerPanel.FindChild("ControllerJoystickKnob_Left").gameObject.AddComponent<ControllerJoystickEvent>();
+		controllerPanel.FindChild("ControllerJoystickKnob_Right").gameObject.AddComponent<ControllerJoystickEvent>();
+
 		GameObject gameEngine = new GameObject("GameEngine");
 		gameEngine.SetActive(false);
 		gameEngine.AddComponent<MonetizationAds>();
