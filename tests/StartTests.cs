@@ -36,4 +36,33 @@ public class StartTests : GameTest
 		Assert.True(shown == null);
 		prompt.destroyGUI();
 	}
+
+	[Fact]
+	public void aFirstStartPicksALanguageAndReachesLevelSelectionAndASecondSkipsThePicker()
+	{
+		click("GameInitLanguageGUI", "GameInitLanguageButtonEvents.OnClickChineseSimplified");
+		Assert.Equal(LanguageSystem.LANGUAGE_CHINESE_SIMPLIFIED, GameEngine.m_languageSystem.m_currentLanguage);
+		click("GameInitLanguageGUI", "GameInitLanguageButtonEvents.OnClickConfirm");
+		Assert.Same(GameEngine.m_statePreloading, current);
+		startToLevelSelection();
+		Assert.True(GameObject.Find("MoneyGUI").GetComponent<Canvas>().enabled);
+
+		restart();
+		Assert.Same(GameEngine.m_statePreloading, current);
+		Assert.Null(Host.findObject("GameInitLanguageGUI"));
+		Assert.Equal(LanguageSystem.LANGUAGE_CHINESE_SIMPLIFIED, GameEngine.m_languageSystem.m_currentLanguage);
+	}
+
+	[Fact]
+	public void encryptionRoundTripsAndAnswersNullForMissingOrDamagedData()
+	{
+		byte[] plain = { 0, 1, 2, 250, 255, 65, 66 };
+		byte[] sealedData = EncryptionSystem.encryptData(plain);
+		Assert.Equal(plain, EncryptionSystem.decryptData(sealedData));
+
+		Assert.Null(EncryptionSystem.decryptData(null));
+		sealedData[sealedData.Length - 1] ^= 0x5a;
+		Assert.Null(EncryptionSystem.decryptData(sealedData));
+		Assert.Null(EncryptionSystem.decryptData(new byte[] { 1, 2, 3 }));
+	}
 }
