@@ -36,7 +36,8 @@ public static class Host
 
 	/// <summary>
 	/// Loads the scene: the object "GameEngine" with GameEngine and the components beside it, and
-	/// the game components that the scene's controller panel carries (its two joystick knobs).
+	/// the game components that the scene's GUIs carry: the controller panel's two joystick knobs
+	/// and the click sound of the mission instruction's and mission result's buttons.
 	/// </summary>
 	public static void start()
 	{
@@ -44,6 +45,8 @@ public static class Host
 		Transform controllerPanel = GameObject.Find("ControllerGUI").transform.FindChild("ControllerPanel");
 		controllerPanel.FindChild("ControllerJoystickKnob_Left").gameObject.AddComponent<ControllerJoystickEvent>();
 		controllerPanel.FindChild("ControllerJoystickKnob_Right").gameObject.AddComponent<ControllerJoystickEvent>();
+		GameObject.Find("MissionInstructionGUI").AddComponent<AudioButtonClick>();
+		GameObject.Find("MissionCompleteGUI").AddComponent<AudioButtonClick>();
 
 		GameObject gameEngine = new GameObject("GameEngine");
 		gameEngine.SetActive(false);
@@ -67,6 +70,20 @@ public static class Host
 			return;
 		}
 
+		try
+		{
+			runCommand(words, command);
+		}
+		catch(TargetInvocationException ex)
+		{
+			Console.Error.WriteLine("Exception in " + command + ": " + ex.InnerException);
+		}
+	}
+
+	// --------------------------------------------------------------------------
+
+	static void runCommand(string[] words, string command)
+	{
 		switch(words[0])
 		{
 		case "frames":

@@ -365,6 +365,8 @@ public class GameEngine : MonoBehaviour
 		m_playerSystem.Update();
 		m_musicBGMSystem.Update();
 		m_rewardSystem.Update();
+		m_tutorialSystem.Update();
+		m_savingReminderSystem.Update();
 	}
 
 	// --------------------------------------------------------------------------

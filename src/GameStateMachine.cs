@@ -226,6 +226,7 @@ GameEngine.m_shopSystem.Update();
 public static void state_shopping_exit(UnityEngine.Object buffer)
 {
 GameEngine.m_shopGUISystem.hideGUI();
+GameEngine.m_demoSystem.destroyGUI();
 
 GameEngine.m_shopSystem.destroyItemDisplayList();
 
