@@ -59,48 +59,50 @@ public static class Host
 
 	// --------------------------------------------------------------------------
 
+	static readonly string[] m_commands = { "frames", "tap", "click", "state" };
+
 	/// <summary>
-	/// Runs one command: frames N, tap X Y, click OBJECT Component.Method [ARG], state.
+	/// Runs the commands of one line in turn: frames N, tap X Y, click OBJECT Component.Method
+	/// [ARG], state. A click's ARG is the word after the handler unless that word is a command.
 	/// </summary>
-	public static void run(string command)
+	public static void run(string line)
 	{
-		string[] words = command.Trim().Split(new[] { ' ', '\t' }, StringSplitOptions.RemoveEmptyEntries);
-		if(words.Length == 0)
+		string[] words = line.Trim().Split(new[] { ' ', '\t' }, StringSplitOptions.RemoveEmptyEntries);
+		int i = 0;
+		while(i < words.Length)
 		{
-			return;
-		}
-
-		try
-		{
-			runCommand(words, command);
-		}
-		catch(TargetInvocationException ex)
-		{
-			Console.Error.WriteLine("Exception in " + command + ": " + ex.InnerException);
-		}
-	}
-
-	// --------------------------------------------------------------------------
-
-	static void runCommand(string[] words, string command)
-	{
-		switch(words[0])
-		{
-		case "frames":
-			frames(int.Parse(words[1]));
-			break;
-		case "tap":
-			tap(float.Parse(words[1], CultureInfo.InvariantCulture), float.Parse(words[2], CultureInfo.InvariantCulture));
-			break;
-		case "click":
-			click(words[1], words[2], words.Length > 3 ? words[3] : null);
-			break;
-		case "state":
-			Console.WriteLine(describeState());
-			break;
-		default:
-			Console.WriteLine("unknown command: " + command);
-			break;
+			string command = words[i];
+			try
+			{
+				switch(command)
+				{
+				case "frames":
+					frames(int.Parse(words[i + 1]));
+					i += 2;
+					break;
+				case "tap":
+					tap(float.Parse(words[i + 1], CultureInfo.InvariantCulture), float.Parse(words[i + 2], CultureInfo.InvariantCulture));
+					i += 3;
+					break;
+				case "click":
+					bool hasArgument = i + 3 < words.Length && !m_commands.Contains(words[i + 3]);
+					click(words[i + 1], words[i + 2], hasArgument ? words[i + 3] : null);
+					i += hasArgument ? 4 : 3;
+					break;
+				case "state":
+					Console.WriteLine(describeState());
+					i += 1;
+					break;
+				default:
+					Console.WriteLine("unknown command: " + command);
+					return;
+				}
+			}
+			catch(TargetInvocationException ex)
+			{
+				Console.Error.WriteLine("Exception in " + command + ": " + ex.InnerException);
+				return;
+			}
 		}
 	}
 
