@@ -96,10 +96,7 @@ public class SettingGUISystem : PromptGUISystem
 	/// </summary>
 	public static void loadAudioEffect()
 	{
-		if(PlayerPrefs.HasKey(AUDIO_EFFECT_KEY))
-		{
-			GameEngine.m_bAudioEffect = FileIOSystem.loadBooleanData(AUDIO_EFFECT_KEY);
-		}
+		GameEngine.m_bAudioEffect = !PlayerPrefs.HasKey(AUDIO_EFFECT_KEY) || FileIOSystem.loadBooleanData(AUDIO_EFFECT_KEY);
 	}
 
 	// --------------------------------------------------------------------------

@@ -103,8 +103,8 @@ namespace UnityEngine
 		public void Stop() { isPlaying = false; }
 		public void Pause() { isPlaying = false; }
 		public void UnPause() { isPlaying = true; }
-		public void PlayOneShot(AudioClip clip) { }
-		public void PlayOneShot(AudioClip clip, float volumeScale) { }
+		public void PlayOneShot(AudioClip clip) { isPlaying = true; }
+		public void PlayOneShot(AudioClip clip, float volumeScale) { isPlaying = true; }
 	}
 
 	public class Animator : Behaviour
