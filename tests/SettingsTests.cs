@@ -97,6 +97,7 @@ public class SettingsTests : GameTest
 		Assert.True(prompt == null);
 
 		prompt = offerWebRequest(SEED_ANOTHER_REQUEST);
+		Assert.True(prompt != null);
 		click("PromptWebRequestGUI", "WebApplicationRequestButtonEvents.OnClickNo");
 		frames(61);
 		Assert.True(prompt == null);
