@@ -36,8 +36,7 @@ public static class Host
 
 	/// <summary>
 	/// Loads the scene: the object "GameEngine" with GameEngine and the components beside it, and
-	/// the game components that the scene's GUIs carry: the controller panel's two joystick knobs
-	/// and the click sound of the mission instruction's and mission result's buttons.
+	/// the game components that the scene's controller panel carries (its two joystick knobs).
 	/// </summary>
 	public static void start()
 	{
@@ -45,8 +44,6 @@ public static class Host
 		Transform controllerPanel = GameObject.Find("ControllerGUI").transform.FindChild("ControllerPanel");
 		controllerPanel.FindChild("ControllerJoystickKnob_Left").gameObject.AddComponent<ControllerJoystickEvent>();
 		controllerPanel.FindChild("ControllerJoystickKnob_Right").gameObject.AddComponent<ControllerJoystickEvent>();
-		GameObject.Find("MissionInstructionGUI").AddComponent<AudioButtonClick>();
-		GameObject.Find("MissionCompleteGUI").AddComponent<AudioButtonClick>();
 
 		GameObject gameEngine = new GameObject("GameEngine");
 		gameEngine.SetActive(false);
