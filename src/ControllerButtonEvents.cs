@@ -8,6 +8,9 @@ using UnityEngine.EventSystems;
 /// </summary>
 public class ControllerButtonEvents : MonoBehaviour, IPointerDownHandler, IPointerUpHandler
 {
+	// pressed during a run and not yet let go
+	private bool m_bHeld;
+
 	// ==========================================================================
 	// Binding (design mode)
 
@@ -122,10 +125,29 @@ public class ControllerButtonEvents : MonoBehaviour, IPointerDownHandler, IPoint
 		return mainState == GameEngine.m_stateRunSimulation || mainState == GameEngine.m_stateRacing;
 	}
 
+	/// <summary>
+	/// A held button drives its parts on every physics step, as a joystick knob resting on a button
+	/// does; the parts stop by themselves once it is let go.
+	/// </summary>
+	public void FixedUpdate()
+	{
+		if(!checkRunning())
+		{
+			m_bHeld = false;
+			return;
+		}
+
+		if(m_bHeld && !GameEngine.m_bGamePause)
+		{
+			GameEngine.m_controllerSystem.triggerControlEvent(gameObject.name);
+		}
+	}
+
 	public void OnPointerDown(PointerEventData eventData)
 	{
 		if(checkRunning() && !GameEngine.m_bGamePause && GameEngine.m_bAllowControllerTrigger)
 		{
+			m_bHeld = true;
 			GameEngine.m_controllerSystem.triggerControlEvent(gameObject.name);
 			GameEngine.m_audioSystem.playControllerNormal();
 		}
@@ -136,6 +158,7 @@ public class ControllerButtonEvents : MonoBehaviour, IPointerDownHandler, IPoint
 	/// </summary>
 	public void OnPointerUp(PointerEventData eventData)
 	{
+		m_bHeld = false;
 		if(checkRunning())
 		{
 			GameEngine.m_controllerSystem.untriggerControlEvent(gameObject.name);

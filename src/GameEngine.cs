@@ -119,7 +119,8 @@ public class GameEngine : MonoBehaviour
 	public static bool m_bAllowDesignPlaceNewObject = false;
 	public static bool m_bAllowDesignRotateObject = false;
 	public static bool m_bAudioEffect = true;
-	public static bool m_bCameraTracking = false;
+	// the run's camera follows the tracked part until the Track button turns it off
+	public static bool m_bCameraTracking = true;
 	public static bool m_bRadarTracking = false;
 	public static bool m_bChestTracking = false;
 	public static bool m_bControllerView = false;
@@ -358,6 +359,7 @@ public class GameEngine : MonoBehaviour
 		TouchInput.Update();
 
 		m_stateMachine.exec(null);
+		updateCameraTracking();
 
 		m_worldLevelSystem.Update();
 		m_environmentSystem.Update();
@@ -626,6 +628,17 @@ public class GameEngine : MonoBehaviour
 		{
 			// Parts that join on fixed sides replace the 15 (all sides) given here.
 			physicsObject.Init(primaryType, m_designerSystem.getPhysicsTypeByObjectType(primaryType), direction, Vector3.zero, 15, 0);
+
+			// PhysicsShooter.Init leaves its ammunition to the caller: the plain shooter (7200)
+			// fires its shots one unit ahead, reloading for half a second.
+			if(physicsObject.GetType() == typeof(PhysicsShooter))
+			{
+				PhysicsShooter shooter = (PhysicsShooter)physicsObject;
+				shooter.setShootingForce(1000.0f);
+				shooter.setShotFireOffset(1.0f);
+				shooter.setDuration(30);
+				shooter.setShots(5);
+			}
 		}
 		physicsObject.setGridIndex(gridX, gridY);
 
@@ -669,6 +682,23 @@ public class GameEngine : MonoBehaviour
 			}
 		}
 		return prefab;
+	}
+
+	/// <summary>
+	/// During a run the camera eases toward the tracked part as the countdown's does (40% of the
+	/// gap a frame, aiming 1.5 units below it), keeping its own depth.
+	/// </summary>
+	public static void updateCameraTracking()
+	{
+		State state = m_stateMachine.m_currentState;
+		if(!m_bCameraTracking || m_cameraTrackingTarget == null || (state != m_stateRunSimulation && state != m_stateRacing))
+		{
+			return;
+		}
+
+		Vector3 displacement = m_cameraTrackingTarget.transform.position - m_CameraMain.transform.position + Vector3.down * 1.5f;
+		displacement.z = 0.0f;
+		m_CameraMain.transform.position += displacement * 0.4f;
 	}
 
 	public static void clearDestroyObjectsAfterSimulation()

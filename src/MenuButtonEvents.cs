@@ -2,7 +2,7 @@ using UnityEngine;
 
 /// <summary>
 /// Button handlers of the design menu (MenuGUI). They act in design mode only; quit also works
-/// during a run.
+/// during a run, and stop only there.
 /// </summary>
 public class MenuButtonEvents : MonoBehaviour
 {
@@ -37,6 +37,25 @@ public class MenuButtonEvents : MonoBehaviour
 
 		GameEngine.m_audioSystem.playButtonClick();
 		GameEngine.m_stateMachine.changeState(GameEngine.m_stateRunSimulation);
+	}
+
+	/// <summary>
+	/// The run's stop button: back to design mode with the machine built again on its cells, where
+	/// it stood before the run (the world reloads the level as design mode begins).
+	/// </summary>
+	public void OnClickStop()
+	{
+		State mainState = GameEngine.m_stateMachine.m_currentState;
+		if(mainState != GameEngine.m_stateRunSimulation && mainState != GameEngine.m_stateRacing)
+		{
+			return;
+		}
+
+		GameEngine.m_designerSystem.DestroyAllDesignedObjects();
+		GameEngine.m_designerSystem.updateMapDisplay();
+
+		GameEngine.m_audioSystem.playButtonClick();
+		GameEngine.m_stateMachine.changeState(GameEngine.m_statePreDesignMode);
 	}
 
 	public void OnClickUndo()

@@ -304,6 +304,17 @@ public class PhysicsObject : MonoBehaviour
 			// Bodies, terrain, islands and plain platforms.
 			prefab.AddComponent<PhysicsObject>();
 		}
+
+		// Hooks catch on, and grabbers keep off, what is tagged as terrain or platform.
+		int physicsType = GameEngine.m_designerSystem.getPhysicsTypeByObjectType(primaryType);
+		if(physicsType == (int)PHYSICS_OBJECT_TYPE.TERRAIN)
+		{
+			prefab.tag = "TerrainCollider";
+		}
+		else if(physicsType == (int)PHYSICS_OBJECT_TYPE.PLATFORM)
+		{
+			prefab.tag = "PlatformCollider";
+		}
 	}
 
 	/// <summary>
