@@ -1,0 +1,152 @@
+using UnityEngine;
+using UnityEngine.UI;
+using Xunit;
+
+/// <summary>
+/// Issue 7: the shop, video for coins, the machine shop, the save slots, the quests and the
+/// chests, each from the start through the host.
+/// </summary>
+public class ShopTests : GameTest
+{
+	// --------------------------------------------------------------------------
+	// helpers
+
+	/// <summary>
+	/// From the start to design mode on world 2's first level.
+	/// </summary>
+	void startToDesignMode()
+	{
+		startToLevelSelection();
+		Vector3 island = GameEngine.m_CameraMain.WorldToScreenPoint(GameEngine.m_worldLevelSystem.m_islandObjects[0].transform.position);
+		Host.tap(island.x, island.y);
+		runUntil(GameEngine.m_stateLevelInstruction);
+		click("MissionInstructionGUI", "MissionInstructionButtonEvents.OnClickPlay");
+		frames(2);
+		// a tap skips the camera transition
+		Host.tap(640, 360);
+		runUntil(GameEngine.m_stateDesignMode);
+	}
+
+	/// <summary>
+	/// Taps slot `index` of a carousel (counted from its first item) and lets the row settle.
+	/// </summary>
+	void tapCarouselItem(SlideableSelectionSystem carousel, int index)
+	{
+		float worldX = carousel.m_itemDisplayPosition.x + index * carousel.m_itemWidth - carousel.m_scrollPosition;
+		float worldY = (carousel.m_cursorSensorMinY + carousel.m_cursorSensorMaxY) * 0.5f;
+		Host.tap(worldX / PixelPerfectCamera.inversePixelsToUnits + Screen.width * 0.5f, worldY / PixelPerfectCamera.inversePixelsToUnits + Screen.height * 0.5f);
+		frames(60);
+		Assert.Equal(index, carousel.m_currentSelection);
+	}
+
+	/// <summary>
+	/// Design mode → shop → the item of that type picked on the carousel.
+	/// </summary>
+	void openShopAt(int itemType)
+	{
+		click("MenuGUI", "MenuButtonEvents.OnClickShop");
+		runUntil(GameEngine.m_stateShopping);
+		tapCarouselItem(GameEngine.m_shopSystem, GameEngine.m_shopSystem.m_itemList.IndexOf(itemType));
+	}
+
+	void watchVideoInShop()
+	{
+		click("ShopGUI", "ShopButtonEvents.OnClickVideoToCoin");
+	}
+
+	// --------------------------------------------------------------------------
+	// 1. shop
+
+	[Fact]
+	public void theShopSellsAPartForCoinsWhichIsSavedAndJoinsThePartsList()
+	{
+		startToDesignMode();
+		openShopAt(5700);
+		watchVideoInShop();
+		Assert.Equal(250, GameEngine.m_playerSystem.m_money);
+
+		click("ShopGUI", "ShopButtonEvents.OnClickBuyWithCoins");
+		Assert.Equal(250 - GameEngine.m_shopSystem.getProductCoinPrice(5700), GameEngine.m_playerSystem.m_money);
+		Assert.True(GameEngine.m_playerSystem.checkItemExists(5700));
+
+		click("ShopGUI", "ShopButtonEvents.OnClickQuit");
+		runUntil(GameEngine.m_stateDesignMode);
+		Assert.Contains(5700, GameEngine.m_itemSelectionSystem.m_itemList);
+
+		restart();
+		startToLevelSelection();
+		Assert.Equal(130, GameEngine.m_playerSystem.m_money);
+		Assert.True(GameEngine.m_playerSystem.checkItemExists(5700));
+	}
+
+	[Fact]
+	public void theShopSellsNothingForTooFewCoinsOrAnUnpaidPurchase()
+	{
+		startToDesignMode();
+		openShopAt(5300);
+		click("ShopGUI", "ShopButtonEvents.OnClickBuyWithCoins");
+		Assert.Equal(0, GameEngine.m_playerSystem.m_money);
+		Assert.False(GameEngine.m_playerSystem.checkItemExists(5300));
+
+		// body 3 is sold for real money: the store answers unpaid
+		tapCarouselItem(GameEngine.m_shopSystem, GameEngine.m_shopSystem.m_itemList.IndexOf(3));
+		click("ShopGUI", "ShopButtonEvents.OnClickBuyWithRealMoney");
+		Assert.False(GameEngine.m_playerSystem.checkItemExists(3));
+
+		// once the store reports it paid, the same button grants it
+		GameEngine.m_storeIAP.recordPurchaseForTest(3);
+		click("ShopGUI", "ShopButtonEvents.OnClickBuyWithRealMoney");
+		Assert.True(GameEngine.m_playerSystem.checkItemExists(3));
+		Assert.Equal(0, GameEngine.m_playerSystem.m_money);
+	}
+
+	// --------------------------------------------------------------------------
+	// 2. video for coins
+
+	[Fact]
+	public void aVideoPays250CoinsThenTheCoolDownShowsTheWaitingText()
+	{
+		startToDesignMode();
+		click("MenuGUI", "MenuButtonEvents.OnClickShop");
+		runUntil(GameEngine.m_stateShopping);
+		watchVideoInShop();
+		Assert.Equal(250, GameEngine.m_playerSystem.m_money);
+
+		watchVideoInShop();
+		Assert.Equal(250, GameEngine.m_playerSystem.m_money);
+		Assert.Contains(Object.FindObjectsOfType<Text>(), text => text.text.StartsWith("Next Ads in"));
+
+		restart();
+		startToLevelSelection();
+		Assert.Equal(250, GameEngine.m_playerSystem.m_money);
+	}
+
+	// --------------------------------------------------------------------------
+	// 3. machine shop
+
+	[Fact]
+	public void theMachineShopSellsAMachineForCoinsAndLoadsIt()
+	{
+		startToDesignMode();
+		click("MenuGUI", "MenuButtonEvents.OnClickShop");
+		runUntil(GameEngine.m_stateShopping);
+		watchVideoInShop();
+		click("ShopGUI", "ShopButtonEvents.OnClickQuit");
+		runUntil(GameEngine.m_stateDesignMode);
+
+		click("MenuGUI", "MenuButtonEvents.OnClickMachineShop");
+		frames(2);
+		MachineShopSelectionSystem machineShop = GameEngine.m_machineShopSystem;
+		Assert.Same(machineShop.m_stateUse, machineShop.m_stateMachine.m_currentState);
+		tapCarouselItem(machineShop, 0);
+		int machine = machineShop.m_itemList[0];
+		click("MachineShopGUI", "MachineShopButtonEvents.OnClickBuyWithCoins");
+		Assert.Equal(250 - machineShop.getProductCoinPrice(machine), GameEngine.m_playerSystem.m_money);
+		Assert.True(GameEngine.m_playerSystem.checkItemExists(machine));
+
+		click("MachineShopGUI", "MachineShopButtonEvents.OnClickAction");
+		frames(2);
+		Assert.Equal(machineShop.m_creationObjects[0].m_dataObjects.Count, GameEngine.m_designerSystem.m_designedObjects.Count);
+		Assert.Same(GameEngine.m_designerSystem.m_stateIdle, GameEngine.m_designerSystem.m_stateMachine.m_currentState);
+	}
+}
