@@ -1,3 +1,4 @@
+using System.Linq;
 using UnityEngine;
 using UnityEngine.UI;
 using Xunit;
@@ -12,10 +13,13 @@ public class ShopTests : GameTest
 	// helpers
 
 	/// <summary>
-	/// From the start to design mode on world 2's first level.
+	/// From the start to design mode on world 2's first level, its tutorial skipped (the machine it
+	/// builds stays on the grid).
 	/// </summary>
 	void startToDesignMode()
 	{
+		// statics outlive restart(); on a new start the tutorial is not skipped yet
+		GameEngine.m_bSkipTutorial = false;
 		startToLevelSelection();
 		Vector3 island = GameEngine.m_CameraMain.WorldToScreenPoint(GameEngine.m_worldLevelSystem.m_islandObjects[0].transform.position);
 		Host.tap(island.x, island.y);
@@ -25,6 +29,8 @@ public class ShopTests : GameTest
 		// a tap skips the camera transition
 		Host.tap(640, 360);
 		runUntil(GameEngine.m_stateDesignMode);
+		click("PromptTutorialSkipGUI", "PromptTutorialSkipButtonEvents.OnClickYes");
+		frames(2);
 	}
 
 	/// <summary>
@@ -148,5 +154,87 @@ public class ShopTests : GameTest
 		frames(2);
 		Assert.Equal(machineShop.m_creationObjects[0].m_dataObjects.Count, GameEngine.m_designerSystem.m_designedObjects.Count);
 		Assert.Same(GameEngine.m_designerSystem.m_stateIdle, GameEngine.m_designerSystem.m_stateMachine.m_currentState);
+	}
+
+	// --------------------------------------------------------------------------
+	// 4. save slots
+
+	void saveToSlot(int slot)
+	{
+		click("MenuGUI", "MenuButtonEvents.OnClickSave");
+		click("CustomCreationDesignedGUI", "CustomCreationDesignedButtonEvents.OnClickSlot" + slot);
+	}
+
+	void emptyTheGrid()
+	{
+		click("MenuGUI", "MenuButtonEvents.OnClickTrash");
+		click("PromptThrashGUI", "PromptThrashButtonEvents.OnClickYes");
+		frames(2);
+		Assert.Empty(GameEngine.m_designerSystem.m_designedObjects);
+	}
+
+	string designedCells()
+	{
+		return string.Join(" ", GameEngine.m_designerSystem.m_designedObjects.ConvertAll(o => o.m_gridX + "," + o.m_gridY + ":" + o.m_primaryType + "/" + o.m_direction).OrderBy(c => c));
+	}
+
+	[Fact]
+	public void aMachineSavedToASlotLoadsFromItAfterARestart()
+	{
+		startToDesignMode();
+		string saved = designedCells();
+		Assert.NotEmpty(GameEngine.m_designerSystem.m_designedObjects);
+		saveToSlot(1);
+		frames(2);
+		Assert.Contains(Object.FindObjectsOfType<Text>(), text => text.text == GameEngine.m_languageSystem.getFileSavedText());
+		Assert.Same(GameEngine.m_designerSystem.m_stateIdle, GameEngine.m_designerSystem.m_stateMachine.m_currentState);
+
+		restart();
+		startToDesignMode();
+		emptyTheGrid();
+		click("MenuGUI", "MenuButtonEvents.OnClickLoad");
+		click("CustomCreationDesignedGUI", "CustomCreationDesignedButtonEvents.OnClickSlot1");
+		frames(2);
+		Assert.Equal(saved, designedCells());
+		Assert.Same(GameEngine.m_designerSystem.m_stateIdle, GameEngine.m_designerSystem.m_stateMachine.m_currentState);
+	}
+
+	/// <summary>
+	/// Taps the designer grid's cell (x, y).
+	/// </summary>
+	void tapCell(int x, int y)
+	{
+		Camera camera = GameEngine.m_CameraMain;
+		float k = PixelPerfectCamera.inversePixelsToUnits * camera.orthographicSize / PixelPerfectCamera.defaultCameraSize;
+		Host.tap((x - camera.transform.position.x) / k + Screen.width * 0.5f, (y - camera.transform.position.y) / k + Screen.height * 0.5f);
+		frames(2);
+	}
+
+	[Fact]
+	public void anOccupiedSlotAsksBeforeOverwritingAndAnEmptyGridIsNotSaved()
+	{
+		startToDesignMode();
+		saveToSlot(1);
+		int stored = VELBELIX_FileIOSystem.loadLocalData_CustomCreationBlueprints(0).m_dataObjects.Count;
+
+		// one part fewer
+		click("MenuGUI", "MenuButtonEvents.OnClickRemove");
+		tapCell(2, 2);
+		click("MenuGUI", "MenuButtonEvents.OnClickRemove");
+		Assert.Equal(stored - 1, GameEngine.m_designerSystem.m_designedObjects.Count);
+
+		saveToSlot(1);
+		click("PromptSaveGUI", "PromptSaveButtonEvents.OnClickNo");
+		Assert.Same(GameEngine.m_customCreationSystem.m_stateSave, GameEngine.m_customCreationSystem.m_stateMachine.m_currentState);
+		Assert.Equal(stored, VELBELIX_FileIOSystem.loadLocalData_CustomCreationBlueprints(0).m_dataObjects.Count);
+
+		click("CustomCreationDesignedGUI", "CustomCreationDesignedButtonEvents.OnClickSlot1");
+		click("PromptSaveGUI", "PromptSaveButtonEvents.OnClickYes");
+		Assert.Equal(stored - 1, VELBELIX_FileIOSystem.loadLocalData_CustomCreationBlueprints(0).m_dataObjects.Count);
+
+		emptyTheGrid();
+		saveToSlot(2);
+		Assert.Contains(Object.FindObjectsOfType<Text>(), text => text.text == GameEngine.m_languageSystem.getNoObjectToSaveText());
+		Assert.Empty(VELBELIX_FileIOSystem.loadLocalData_CustomCreationBlueprints(1).m_dataObjects);
 	}
 }
