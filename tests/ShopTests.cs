@@ -237,4 +237,66 @@ public class ShopTests : GameTest
 		Assert.Contains(Object.FindObjectsOfType<Text>(), text => text.text == GameEngine.m_languageSystem.getNoObjectToSaveText());
 		Assert.Empty(VELBELIX_FileIOSystem.loadLocalData_CustomCreationBlueprints(1).m_dataObjects);
 	}
+
+	// --------------------------------------------------------------------------
+	// 5. quests
+
+	void openQuest(int number)
+	{
+		click("LevelSelectionGUI", "LevelSelectionButtonEvents.OnClickQuest");
+		runUntil(GameEngine.m_stateQuest);
+		click("QuestGUI", "QuestButtonEvents.OnClickQuest" + number);
+		frames(2);
+	}
+
+	bool claimButtonEnabled()
+	{
+		return Host.findObject("QuestRewardGUI").transform.FindChild("Button_Claim").GetComponent<Button>().enabled;
+	}
+
+	[Fact]
+	public void aMetQuestIsClaimedOnceWithItsCoinsAndItemsAndStaysClaimed()
+	{
+		// 30 levels completed, as the game saves them
+		startToLevelSelection();
+		int completed = 0;
+		for(int world = 2; completed < 30; world++)
+		{
+			for(int level = 0; level < GameEngine.m_worldLevelSystem.m_worldLevels[world].m_bMissionsCompleted.Count && completed < 30; level++, completed++)
+			{
+				GameEngine.m_worldLevelSystem.m_worldLevels[world].m_bMissionsCompleted[level] = true;
+			}
+		}
+		VELBELIX_FileIOSystem.saveLocalData_LevelData();
+		restart();
+		startToLevelSelection();
+
+		// quest 10: complete 30 levels, for 1000 coins and item 7000
+		openQuest(10);
+		Assert.True(claimButtonEnabled());
+		click("QuestRewardGUI", "QuestRewardButtonEvents.OnClickReward");
+		Assert.Equal(1000, GameEngine.m_playerSystem.m_money);
+		Assert.True(GameEngine.m_playerSystem.checkItemExists(7000));
+		Assert.False(claimButtonEnabled());
+
+		restart();
+		startToLevelSelection();
+		Assert.Equal(1000, GameEngine.m_playerSystem.m_money);
+		Assert.True(GameEngine.m_playerSystem.checkItemExists(7000));
+		openQuest(10);
+		Assert.False(claimButtonEnabled());
+		click("QuestRewardGUI", "QuestRewardButtonEvents.OnClickReward");
+		Assert.Equal(1000, GameEngine.m_playerSystem.m_money);
+	}
+
+	[Fact]
+	public void anUnmetQuestCannotBeClaimed()
+	{
+		startToLevelSelection();
+		openQuest(1);
+		Assert.False(claimButtonEnabled());
+		click("QuestRewardGUI", "QuestRewardButtonEvents.OnClickReward");
+		Assert.Equal(0, GameEngine.m_playerSystem.m_money);
+		Assert.False(QuestSystem.checkQuestRewardClaimed(0));
+	}
 }
