@@ -134,16 +134,11 @@ public class ShopTests : GameTest
 	public void theMachineShopSellsAMachineForCoinsAndLoadsIt()
 	{
 		startToDesignMode();
-		click("MenuGUI", "MenuButtonEvents.OnClickShop");
-		runUntil(GameEngine.m_stateShopping);
-		watchVideoInShop();
-		click("ShopGUI", "ShopButtonEvents.OnClickQuit");
-		runUntil(GameEngine.m_stateDesignMode);
-
 		click("MenuGUI", "MenuButtonEvents.OnClickMachineShop");
 		frames(2);
 		MachineShopSelectionSystem machineShop = GameEngine.m_machineShopSystem;
 		Assert.Same(machineShop.m_stateUse, machineShop.m_stateMachine.m_currentState);
+		click("MachineShopGUI", "MachineShopButtonEvents.OnClickVideoToCoin");
 		tapCarouselItem(machineShop, 0);
 		int machine = machineShop.m_itemList[0];
 		click("MachineShopGUI", "MachineShopButtonEvents.OnClickBuyWithCoins");
@@ -298,5 +293,61 @@ public class ShopTests : GameTest
 		click("QuestRewardGUI", "QuestRewardButtonEvents.OnClickReward");
 		Assert.Equal(0, GameEngine.m_playerSystem.m_money);
 		Assert.False(QuestSystem.checkQuestRewardClaimed(0));
+	}
+
+	// --------------------------------------------------------------------------
+	// 6. chests
+
+	[Fact]
+	public void theLuckyDrawOpensTheChestOnATapAndGivesANewItemThatIsSaved()
+	{
+		startToDesignMode();
+		// nothing in the game enters the lucky draw yet: it is entered as the game state it is
+		GameEngine.m_stateMachine.changeState(GameEngine.m_stateChestLuckyDraw, null);
+		frames(2);
+		GameObject gui = Host.findObject("ChestLuckyDrawGUI");
+		Assert.True(gui.GetComponent<Canvas>().enabled);
+		Assert.Equal(GameEngine.m_languageSystem.getLuckyDrawTitleText(), gui.transform.FindChild("Title").GetComponentInChildren<Text>().text);
+
+		Host.tap(640, 360);
+		frames(ChestLuckyDrawSystem.CHEST_TREMBLE_FRAMES + 2);
+		int prize = GameEngine.m_chestLuckyDrawSystem.m_prizeType;
+		Assert.True(GameEngine.m_playerSystem.checkItemExists(prize));
+		Assert.Equal(GameEngine.m_languageSystem.getLuckyDrawNewItemText(), gui.transform.FindChild("Message").GetComponentInChildren<Text>().text);
+
+		Host.tap(640, 360);
+		runUntil(GameEngine.m_stateDesignMode);
+		Assert.Contains(prize, GameEngine.m_itemSelectionSystem.m_itemList);
+
+		restart();
+		startToLevelSelection();
+		Assert.True(GameEngine.m_playerSystem.checkItemExists(prize));
+	}
+
+	[Fact]
+	public void theChestRadarPointsAtTheNearestChestAndTheMachinePicksItUp()
+	{
+		startToDesignMode();
+		GameEngine.m_bChestTracking = true;
+		click("MenuGUI", "MenuButtonEvents.OnClickPlay");
+		runUntil(GameEngine.m_stateRunSimulation);
+		frames(2);
+
+		Vector3 camera = GameEngine.m_CameraMain.transform.position;
+		GameObject chest = GameEngine.m_worldLevelSystem.m_platformObjects.OrderBy(c => new Vector2(c.transform.position.x - camera.x, c.transform.position.y - camera.y).sqrMagnitude).First();
+		GameObject radar = GameEngine.m_chestRadarSystem.m_chestRadarGUISystem.m_prefabGUI;
+		Vector3 toChest = chest.transform.position - camera;
+		Assert.True(radar.GetComponent<Canvas>().enabled);
+		Assert.Equal(0.0f, Mathf.DeltaAngle(Mathf.Atan2(toChest.y, toChest.x) * Mathf.Rad2Deg, radar.transform.rotation.eulerAngles.z), 1);
+
+		int value = chest.GetComponent<PhysicsChest>().m_value;
+		PhysicsObject part = GameEngine.m_designerSystem.m_designedObjects[0];
+		EngineLoop.sendMessage(chest, "OnCollisionEnter", new Collision(part.GetComponentInChildren<Collider>(), Vector3.zero));
+		frames(2);
+		Assert.Equal(value, GameEngine.m_playerSystem.m_money);
+		Assert.DoesNotContain(chest, GameEngine.m_worldLevelSystem.m_platformObjects);
+
+		// statics outlive the test
+		GameEngine.m_bChestTracking = false;
 	}
 }
