@@ -96,7 +96,8 @@ public class GameEngine : MonoBehaviour
 
 	public static Vector3 m_defaultDesignCameraPosition = new Vector3(0.0f, 4.0f, -50.0f);
 	public static Vector3 m_defaultSimulationCameraPosition = new Vector3(0.0f, 4.0f, -50.0f);
-	public static Vector3 m_defaultCameraWorldViewPosition = new Vector3(0.0f, 30.0f, -50.0f);
+	// centred on the islands, which loadWorld spreads over x = -3 … 51
+	public static Vector3 m_defaultCameraWorldViewPosition = new Vector3(24.0f, 30.0f, -50.0f);
 	public static Vector3 m_defaultCameraWorldViewAngles = new Vector3(30.0f, 0.0f, 0.0f);
 	public static float m_defaultCameraWorldViewSize = 20.0f;
 	public static float m_zoomedCameraSize = 7.0f;
