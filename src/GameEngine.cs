@@ -94,7 +94,9 @@ public class GameEngine : MonoBehaviour
 	public static Camera m_CameraMain;
 	public static Camera m_CameraSecondary;
 
-	public static Vector3 m_defaultDesignCameraPosition = new Vector3(0.0f, 4.0f, -50.0f);
+	// Low enough that row 0 of the grid sits just above the parts-list band along the bottom of the
+	// screen (2.1 units of the 10 the design view shows), so grids up to 7 rows show whole.
+	public static Vector3 m_defaultDesignCameraPosition = new Vector3(0.0f, 2.4f, -50.0f);
 	public static Vector3 m_defaultSimulationCameraPosition = new Vector3(0.0f, 4.0f, -50.0f);
 	public static Vector3 m_defaultCameraWorldViewPosition = new Vector3(0.0f, 30.0f, -50.0f);
 	public static Vector3 m_defaultCameraWorldViewAngles = new Vector3(30.0f, 0.0f, 0.0f);
