@@ -28,6 +28,7 @@ public class DesignerTests : GameTest
 		// a skip lasts for the session only (a static); each test is a new session
 		GameEngine.m_bSkipTutorial = false;
 		startToLevelSelection();
+		// what earlier purchases left in the player's items (a new player owns none)
 		foreach(int item in ownedItems)
 		{
 			GameEngine.m_playerSystem.addItem(item);
