@@ -329,6 +329,8 @@ public class ShopTests : GameTest
 	{
 		startToDesignMode();
 		GameEngine.m_bChestTracking = true;
+		// a still camera, so the arrow is read from where it was set
+		GameEngine.m_bCameraTracking = false;
 		click("MenuGUI", "MenuButtonEvents.OnClickPlay");
 		runUntil(GameEngine.m_stateRunSimulation);
 		frames(2);
@@ -349,5 +351,6 @@ public class ShopTests : GameTest
 
 		// statics outlive the test
 		GameEngine.m_bChestTracking = false;
+		GameEngine.m_bCameraTracking = true;
 	}
 }
