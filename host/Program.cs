@@ -139,6 +139,11 @@ public static class Host
 		{
 			component = target.AddComponent(componentType);
 		}
+		// the prefab's buttons carry their click sound beside the handler
+		if(target.GetComponent<AudioButtonClick>() == null)
+		{
+			target.AddComponent<AudioButtonClick>();
+		}
 
 		MethodInfo method = componentType.GetMethod(parts[1], BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance);
 		if(method == null)

@@ -1,0 +1,140 @@
+using UnityEngine;
+using UnityEngine.UI;
+using Xunit;
+
+/// <summary>
+/// Issue 4: worlds and levels, from the game's start through the host.
+/// </summary>
+public class WorldLevelTests : GameTest
+{
+	// --------------------------------------------------------------------------
+
+	private static WorldLevelSystem worlds
+	{
+		get { return GameEngine.m_worldLevelSystem; }
+	}
+
+	/// <summary>
+	/// Taps the island of the given level on the world map.
+	/// </summary>
+	private void tapIsland(int level)
+	{
+		Vector3 p = GameEngine.m_CameraMain.WorldToScreenPoint(worlds.m_islandObjects[level].transform.position);
+		Host.tap(p.x, p.y);
+	}
+
+	/// <summary>
+	/// From the map: picks the level's island, plays the instruction and skips the camera flight.
+	/// </summary>
+	private void playLevel(int level)
+	{
+		tapIsland(level);
+		runUntil(GameEngine.m_stateLevelInstruction, 5);
+		click("MissionInstructionGUI", "MissionInstructionButtonEvents.OnClickPlay");
+		frames(2);
+		Host.tap(640, 360);
+		runUntil(GameEngine.m_stateDesignMode, 60);
+	}
+
+
+	/// <summary>
+	/// In a run: every waiting person of the level enters the level's rescue point, as the
+	/// engine's physics would report it.
+	/// </summary>
+	private void rescueEveryone()
+	{
+		GameObject rescuePoint = Object.FindObjectOfType<RescuePointCollider>().gameObject;
+		foreach(PhysicsObject person in worlds.m_worldLevels[worlds.m_currentWorld].m_currentObjects.ToArray())
+		{
+			EngineLoop.sendMessage(rescuePoint, "OnTriggerEnter", person.GetComponentInChildren<Collider>());
+		}
+	}
+
+	/// <summary>
+	/// From design mode: Play, the rescue, and the run to the result screen.
+	/// </summary>
+	private void completeLevel()
+	{
+		click("MenuGUI", "MenuButtonEvents.OnClickPlay");
+		runUntil(GameEngine.m_stateRunSimulation, 5);
+		frames(30);
+		rescueEveryone();
+		Assert.Same(GameEngine.m_stateLevelCompleted, current);
+		runUntil(GameEngine.m_stateLevelCompletedShowResult, 200);
+	}
+
+	// --------------------------------------------------------------------------
+
+	[Fact]
+	public void aTapOnAnIslandOpensItsMissionThenDesignModeOnItsGrid()
+	{
+		startToLevelSelection();
+		tapIsland(0);
+		runUntil(GameEngine.m_stateLevelInstruction, 5);
+		Assert.Equal(0, worlds.m_currentLevel);
+		Text[] texts = GameObject.Find("MissionInstructionGUI").GetComponentsInChildren<Text>();
+		Assert.Contains(texts, t => t.text == worlds.getMissionName() && t.text != "");
+
+		click("MissionInstructionGUI", "MissionInstructionButtonEvents.OnClickPlay");
+		Assert.Same(GameEngine.m_stateLevelBeginCameraTransition, current);
+		frames(2);
+		Host.tap(640, 360);
+		runUntil(GameEngine.m_stateDesignMode, 30);
+		Assert.Equal(worlds.m_worldLevels[2].m_mapWidths[0], GameEngine.m_designerSystem.m_mapWidth);
+	}
+
+	[Fact]
+	public void aCompletedLevelShowsTheResultThenNextReplayAndTheMapAndIsSaved()
+	{
+		startToLevelSelection();
+		playLevel(0);
+		int[] design = designTypes();
+		Assert.NotEmpty(design);
+		completeLevel();
+		Assert.True(GameObject.Find("MissionCompleteGUI").GetComponent<Canvas>().enabled);
+		float time = worlds.getTimeCompletedInLevel(2, 0);
+		Assert.True(time > 0.4f && time < 1.0f);
+
+		// Replay: the same level, the design as it was
+		click("MissionCompleteGUI", "MissionCompleteButtonEvents.OnClickReplay");
+		runUntil(GameEngine.m_stateShowUnlockedMapItemState, 5);
+		frames(5);
+		click("UnlockItemRewardGUI", "UnlockItemRewardButtonEvents.OnClickYes");
+		runUntil(GameEngine.m_stateLevelInstruction, 5);
+		click("MissionInstructionGUI", "MissionInstructionButtonEvents.OnClickPlay");
+		runUntil(GameEngine.m_stateDesignMode, 200);
+		Assert.Equal(0, worlds.m_currentLevel);
+		Assert.Equal(design, designTypes());
+		completeLevel();
+		click("MissionCompleteGUI", "MissionCompleteButtonEvents.OnClickReplay");
+		runUntil(GameEngine.m_stateLevelInstruction, 5);
+		click("MissionInstructionGUI", "MissionInstructionButtonEvents.OnClickPlay");
+		runUntil(GameEngine.m_stateDesignMode, 200);
+		Assert.Equal(design, designTypes());
+
+		// Next: the next level
+		completeLevel();
+		click("MissionCompleteGUI", "MissionCompleteButtonEvents.OnClickNext");
+		runUntil(GameEngine.m_stateLevelInstruction, 5);
+		Assert.Equal(1, worlds.m_currentLevel);
+
+		// back to the map, and after a restart level 0 shows as done with its time
+		click("MissionInstructionGUI", "MissionInstructionButtonEvents.OnClickPlay");
+		runUntil(GameEngine.m_stateDesignMode, 200);
+		click("MenuGUI", "MenuButtonEvents.OnClickQuit");
+		click("PromptQuitGUI", "PromptQuitButtonEvents.OnClickYes");
+		runUntil(GameEngine.m_stateLevelSelection, 5);
+
+		restart();
+		startToLevelSelection();
+		Assert.True(worlds.checkLevelCompleted(2, 0));
+		Assert.Equal(time, worlds.getTimeCompletedInLevel(2, 0));
+		Assert.Equal(2, worlds.m_islandObjects.Count);
+		Assert.Same(WorldLevelSystem.m_material_island_complete, worlds.m_islandObjects[0].transform.FindChild("Visual").GetComponentInChildren<MeshRenderer>().material);
+	}
+
+	private static int[] designTypes()
+	{
+		return GameEngine.m_designerSystem.m_designedObjects.ConvertAll(o => o.m_primaryType).ToArray();
+	}
+}
