@@ -357,9 +357,10 @@ public class GameEngine : MonoBehaviour
 	{
 		TouchInput.Update();
 
+		// The level timer steps before the main state reads it (the race's clock).
+		m_worldLevelSystem.Update();
 		m_stateMachine.exec(null);
 
-		m_worldLevelSystem.Update();
 		m_environmentSystem.Update();
 		m_moneyGUISystem.Update();
 		m_playerSystem.Update();

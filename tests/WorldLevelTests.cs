@@ -137,4 +137,130 @@ public class WorldLevelTests : GameTest
 	{
 		return GameEngine.m_designerSystem.m_designedObjects.ConvertAll(o => o.m_primaryType).ToArray();
 	}
+
+	/// <summary>
+	/// On the result screen: Next, through the unlocked-items screen when it comes.
+	/// </summary>
+	private void next()
+	{
+		click("MissionCompleteGUI", "MissionCompleteButtonEvents.OnClickNext");
+		if(current == GameEngine.m_stateShowUnlockedMapItemState)
+		{
+			frames(5);
+			click("UnlockItemRewardGUI", "UnlockItemRewardButtonEvents.OnClickYes");
+		}
+	}
+
+	[Fact]
+	public void theLastLevelOfAWorldOpensItsChestThatPaysAndUnlocksTheNextWorld()
+	{
+		startToLevelSelection();
+		playLevel(0);
+		for(int level = 0; level < 4; level++)
+		{
+			completeLevel();
+			next();
+			runUntil(GameEngine.m_stateLevelInstruction, 5);
+			click("MissionInstructionGUI", "MissionInstructionButtonEvents.OnClickPlay");
+			runUntil(GameEngine.m_stateDesignMode, 200);
+		}
+		Assert.Equal(4, worlds.m_currentLevel);
+		Assert.False(worlds.m_unlockedWorlds[3]);
+		int money = GameEngine.m_playerSystem.m_money;
+
+		click("MenuGUI", "MenuButtonEvents.OnClickPlay");
+		frames(30);
+		rescueEveryone();
+		runUntil(GameEngine.m_stateReward, 100);
+		runUntil(GameEngine.m_stateLevelSelection, 400);
+		Assert.Equal(money + 100, GameEngine.m_playerSystem.m_money);
+		Assert.True(worlds.m_unlockedWorlds[3]);
+
+		restart();
+		startToLevelSelection();
+		Assert.Equal(money + 100, GameEngine.m_playerSystem.m_money);
+		Assert.True(worlds.m_unlockedWorlds[3]);
+		Assert.True(worlds.m_worldLevels[2].m_bRewardClaimed);
+	}
+
+	/// <summary>
+	/// From the map: world 11 with its ticket bought, its one (countdown) level picked and played.
+	/// </summary>
+	private void playRacingLevel()
+	{
+		while(worlds.m_currentWorld < 11)
+		{
+			click("LevelSelectionGUI", "LevelSelectionButtonEvents.OnClickNextWorld");
+		}
+		if(!worlds.isUnlocked())
+		{
+			GameEngine.m_playerSystem.addMoney(1500);
+			click("LevelSelectionGUI", "LevelSelectionButtonEvents.OnClickBuyTicket");
+		}
+		frames(1);
+		playLevel(0);
+	}
+
+	/// <summary>
+	/// From design mode: Play, the countdown, a race of the given frames, everyone rescued.
+	/// </summary>
+	private void race(int raceFrames)
+	{
+		click("MenuGUI", "MenuButtonEvents.OnClickPlay");
+		runUntil(GameEngine.m_stateSimulationCountDown, 5);
+		runUntil(GameEngine.m_stateRacing, 300);
+		frames(raceFrames);
+		rescueEveryone();
+		runUntil(GameEngine.m_stateRacingShowResult, 100);
+	}
+
+	[Fact]
+	public void aRaceCountsDownTimesTheRunAndShowsTheBestTimeTheNextTime()
+	{
+		startToLevelSelection();
+		playRacingLevel();
+		race(120);
+		float best = worlds.getTimeCompletedInLevel(11, 0);
+		Assert.InRange(best, 1.95f, 2.0f);
+		runUntil(GameEngine.m_stateLevelSelection, 400);
+
+		restart();
+		startToLevelSelection();
+		playRacingLevel();
+		click("MenuGUI", "MenuButtonEvents.OnClickPlay");
+		frames(2);
+		Assert.Equal("3", countdownSprite());
+		frames(70);
+		Assert.Equal("2", countdownSprite());
+		runUntil(GameEngine.m_stateRacing, 300);
+		Assert.Equal(((int)best).ToString(), GameEngine.m_racingSystem.m_textBestTimerSec.text);
+		Assert.Equal(((int)((best - (int)best) * 1000.0f)).ToString(), GameEngine.m_racingSystem.m_textBestTimerMilli.text);
+		frames(90);
+		Assert.Equal("1", GameEngine.m_racingSystem.m_textTimerSec.text);
+		rescueEveryone();
+		runUntil(GameEngine.m_stateRacingShowResult, 100);
+		frames(20);
+		Assert.Same(GameEngine.m_stateRacingShowResult, current);
+		float time = GameEngine.m_playerSystem.m_racingTimer;
+		Assert.InRange(time, 1.45f, 1.5f);
+		Assert.Equal("1", missionCompleteText("TextSec"));
+		Assert.Equal(((int)((time - 1) * 1000.0f)).ToString(), missionCompleteText("TextMilli"));
+	}
+
+	private static string countdownSprite()
+	{
+		return GameEngine.m_countdownSimulationSystem.m_prefabGUI.GetComponentInChildren<Image>().sprite.name.Replace("countdown_", "");
+	}
+
+	private static string missionCompleteText(string name)
+	{
+		foreach(Text t in GameObject.Find("MissionCompleteGUI").GetComponentsInChildren<Text>())
+		{
+			if(t.gameObject.name == name)
+			{
+				return t.text;
+			}
+		}
+		return null;
+	}
 }
