@@ -261,10 +261,11 @@ public class TutorialSystem
 			m_promptSelectionGuide.setPosition(m_prompt_selection_position + Vector3.up * bob);
 		}
 
-		// Leaving the level for the world map ends the tutorial.
+		// Leaving the level for the world map ends the tutorial and takes its narrator down.
 		if(m_stateMachine.m_currentState != m_stateIdle && GameEngine.m_stateMachine.m_currentState == GameEngine.m_stateLevelSelection)
 		{
 			m_stateMachine.changeState(m_stateIdle, null);
+			GameEngine.m_narratorSystem.m_gui.destroyGUI();
 		}
 
 		m_stateMachine.exec(null);
