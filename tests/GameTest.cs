@@ -1,5 +1,7 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
+using System.Reflection;
 using UnityEngine;
 using Xunit;
 
@@ -11,6 +13,10 @@ public abstract class GameTest : IDisposable
 {
 	protected string m_prefsFile;
 
+	// The game's static flags and numbers as a new process has them (its systems are made anew by
+	// GameEngine.Start).
+	static readonly List<KeyValuePair<FieldInfo, object>> m_initialStatics = readStatics();
+
 	protected GameTest()
 	{
 		m_prefsFile = Path.Combine(Path.GetTempPath(), "prefs-" + Guid.NewGuid().ToString("N") + ".txt");
@@ -18,8 +24,32 @@ public abstract class GameTest : IDisposable
 		restart();
 	}
 
+	static List<KeyValuePair<FieldInfo, object>> readStatics()
+	{
+		List<KeyValuePair<FieldInfo, object>> values = new List<KeyValuePair<FieldInfo, object>>();
+		foreach(Type type in typeof(GameEngine).Assembly.GetTypes())
+		{
+			foreach(FieldInfo field in type.GetFields(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
+			{
+				if(!type.IsGenericTypeDefinition && !field.IsLiteral && !field.IsInitOnly && (field.FieldType.IsValueType || field.FieldType == typeof(string)))
+				{
+					values.Add(new KeyValuePair<FieldInfo, object>(field, field.GetValue(null)));
+				}
+			}
+		}
+		return values;
+	}
+
+	/// <summary>
+	/// Starts the game again on the same prefs file, as a player reopening it: a new scene and the
+	/// game's static flags as a new process has them.
+	/// </summary>
 	protected void restart()
 	{
+		foreach(KeyValuePair<FieldInfo, object> value in m_initialStatics)
+		{
+			value.Key.SetValue(null, value.Value);
+		}
 		EngineLoop.reset();
 		PlayerPrefs.reload();
 		Host.start();
