@@ -47,23 +47,14 @@ public class DemoSystem
 		m_prevWorld = 0;
 		m_bReturnToPreviousLevel = false;
 
-		m_stateIdle = createState(DemoStateMachine.state_idle_entry, DemoStateMachine.state_idle_exec, DemoStateMachine.state_idle_exit);
-		m_statePlay = createState(DemoStateMachine.state_play_entry, DemoStateMachine.state_play_exec, DemoStateMachine.state_play_exit);
-		m_stateClose = createState(DemoStateMachine.state_close_entry, DemoStateMachine.state_close_exec, DemoStateMachine.state_close_exit);
+		m_stateIdle = new State(DemoStateMachine.state_idle_entry, DemoStateMachine.state_idle_exec, DemoStateMachine.state_idle_exit);
+		m_statePlay = new State(DemoStateMachine.state_play_entry, DemoStateMachine.state_play_exec, DemoStateMachine.state_play_exit);
+		m_stateClose = new State(DemoStateMachine.state_close_entry, DemoStateMachine.state_close_exec, DemoStateMachine.state_close_exit);
 
 		m_stateMachine = new StateMachine();
 		m_stateMachine.m_currentState = m_stateIdle;
 		m_stateMachine.m_prevState = m_stateIdle;
 		m_stateMachine.entry(null);
-	}
-
-	private static State createState(State._lpfnState entry, State._lpfnState exec, State._lpfnState exit)
-	{
-		State state = new State();
-		state.m_lpfnEntry = entry;
-		state.m_lpfnExec = exec;
-		state.m_lpfnExit = exit;
-		return state;
 	}
 
 	// --------------------------------------------------------------------------

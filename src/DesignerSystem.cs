@@ -62,27 +62,18 @@ public class DesignerSystem
 		m_designedObjects = new List<PhysicsObject>();
 		m_partJoints = new List<FixedJoint>();
 
-		m_stateIdle = createState(DesignerStateMachine.state_idle_entry, DesignerStateMachine.state_idle_exec, DesignerStateMachine.state_idle_exit);
-		m_stateRemove = createState(DesignerStateMachine.state_remove_entry, DesignerStateMachine.state_remove_exec, DesignerStateMachine.state_remove_exit);
-		m_stateController = createState(DesignerStateMachine.state_controller_entry, DesignerStateMachine.state_controller_exec, DesignerStateMachine.state_controller_exit);
-		m_stateMachineShop = createState(DesignerStateMachine.state_machine_shop_entry, DesignerStateMachine.state_machine_shop_exec, DesignerStateMachine.state_machine_shop_exit);
-		m_stateCustomCreation = createState(DesignerStateMachine.state_custom_creation_entry, DesignerStateMachine.state_custom_creation_exec, DesignerStateMachine.state_custom_creation_exit);
-		m_statePrompt = createState(DesignerStateMachine.state_prompt_entry, DesignerStateMachine.state_prompt_exec, DesignerStateMachine.state_prompt_exit);
+		m_stateIdle = new State(DesignerStateMachine.state_idle_entry, DesignerStateMachine.state_idle_exec, DesignerStateMachine.state_idle_exit);
+		m_stateRemove = new State(DesignerStateMachine.state_remove_entry, DesignerStateMachine.state_remove_exec, DesignerStateMachine.state_remove_exit);
+		m_stateController = new State(DesignerStateMachine.state_controller_entry, DesignerStateMachine.state_controller_exec, DesignerStateMachine.state_controller_exit);
+		m_stateMachineShop = new State(DesignerStateMachine.state_machine_shop_entry, DesignerStateMachine.state_machine_shop_exec, DesignerStateMachine.state_machine_shop_exit);
+		m_stateCustomCreation = new State(DesignerStateMachine.state_custom_creation_entry, DesignerStateMachine.state_custom_creation_exec, DesignerStateMachine.state_custom_creation_exit);
+		m_statePrompt = new State(DesignerStateMachine.state_prompt_entry, DesignerStateMachine.state_prompt_exec, DesignerStateMachine.state_prompt_exit);
 
 		// Both start at idle, so the restores from m_prevState never get null.
 		m_stateMachine = new StateMachine();
 		m_stateMachine.m_currentState = m_stateIdle;
 		m_stateMachine.m_prevState = m_stateIdle;
 		m_stateMachine.entry(null);
-	}
-
-	private static State createState(State._lpfnState entry, State._lpfnState exec, State._lpfnState exit)
-	{
-		State state = new State();
-		state.m_lpfnEntry = entry;
-		state.m_lpfnExec = exec;
-		state.m_lpfnExit = exit;
-		return state;
 	}
 
 	// --------------------------------------------------------------------------

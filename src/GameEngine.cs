@@ -377,52 +377,41 @@ public class GameEngine : MonoBehaviour
 
 	// --------------------------------------------------------------------------
 
-	private static State createState(State._lpfnState entry, State._lpfnState exec, State._lpfnState exit)
-	{
-		State state = new State();
-		state.m_lpfnEntry = entry;
-		state.m_lpfnExec = exec;
-		state.m_lpfnExit = exit;
-		return state;
-	}
-
-	// --------------------------------------------------------------------------
-
 	private static void createStates()
 	{
-		m_stateIdle = createState(GameStateMachine.state_idle_entry, GameStateMachine.state_idle_exec, GameStateMachine.state_idle_exit);
-		m_stateGameInit = createState(GameStateMachine.state_game_init_entry, GameStateMachine.state_game_init_exec, GameStateMachine.state_game_init_exit);
-		m_statePreloading = createState(GameStateMachine.state_preloading_entry, GameStateMachine.state_preloading_exec, GameStateMachine.state_preloading_exit);
-		m_statePreDesignMode = createState(GameStateMachine.state_pre_design_mode_entry, GameStateMachine.state_pre_design_mode_exec, GameStateMachine.state_pre_design_mode_exit);
-		m_stateDesignMode = createState(GameStateMachine.state_design_mode_entry, GameStateMachine.state_design_mode_exec, GameStateMachine.state_design_mode_exit);
-		m_stateDemo = createState(GameStateMachine.state_demo_entry, GameStateMachine.state_demo_exec, GameStateMachine.state_demo_exit);
-		m_stateShopping = createState(GameStateMachine.state_shopping_entry, GameStateMachine.state_shopping_exec, GameStateMachine.state_shopping_exit);
-		m_stateWaitingForRecording = createState(GameStateMachine.state_waiting_for_recording_entry, GameStateMachine.state_waiting_for_recording_exec, GameStateMachine.state_waiting_for_recording_exit);
-		m_stateShowAchievements = createState(GameStateMachine.state_show_achievements_entry, GameStateMachine.state_show_achievements_exec, GameStateMachine.state_show_achievements_exit);
-		m_stateLeaderboards = createState(GameStateMachine.state_leaderboards_entry, GameStateMachine.state_leaderboards_exec, GameStateMachine.state_leaderboards_exit);
-		m_stateAnnouncement = createState(GameStateMachine.state_announcement_entry, GameStateMachine.state_announcement_exec, GameStateMachine.state_announcement_exit);
-		m_stateAnnouncementTransition = createState(GameStateMachine.state_announcement_transition_entry, GameStateMachine.state_announcement_transition_exec, GameStateMachine.state_announcement_transition_exit);
-		m_stateSimulationCountDown = createState(GameStateMachine.state_simulation_count_down_entry, GameStateMachine.state_simulation_count_down_exec, GameStateMachine.state_simulation_count_down_exit);
-		m_statePreLevelSelection = createState(GameStateMachine.state_pre_level_selection_entry, GameStateMachine.state_pre_level_selection_exec, GameStateMachine.state_pre_level_selection_exit);
-		m_stateLevelSelection = createState(GameStateMachine.state_level_selection_entry, GameStateMachine.state_level_selection_exec, GameStateMachine.state_level_selection_exit);
-		m_stateLevelInstruction = createState(GameStateMachine.state_level_instruction_entry, GameStateMachine.state_level_instruction_exec, GameStateMachine.state_level_instruction_exit);
-		m_stateLevelCompleted = createState(GameStateMachine.state_level_completed_entry, GameStateMachine.state_level_completed_exec, GameStateMachine.state_level_completed_exit);
-		m_stateLevelCompletedShowResult = createState(GameStateMachine.state_level_completed_show_result_entry, GameStateMachine.state_level_completed_show_result_exec, GameStateMachine.state_level_completed_show_result_exit);
-		m_stateLevelBeginCameraTransition = createState(GameStateMachine.state_level_begin_camera_transition_entry, GameStateMachine.state_level_begin_camera_transition_exec, GameStateMachine.state_level_begin_camera_transition_exit);
-		m_stateShowUnlockedMapItemState = createState(GameStateMachine.state_show_unlocked_map_item_entry, GameStateMachine.state_show_unlocked_map_item_exec, GameStateMachine.state_show_unlocked_map_item_exit);
-		m_stateReward = createState(GameStateMachine.state_reward_entry, GameStateMachine.state_reward_exec, GameStateMachine.state_reward_exit);
-		m_stateSavingReminder = createState(GameStateMachine.state_saving_reminder_entry, GameStateMachine.state_saving_reminder_exec, GameStateMachine.state_saving_reminder_exit);
-		m_stateSetting = createState(GameStateMachine.state_setting_entry, GameStateMachine.state_setting_exec, GameStateMachine.state_setting_exit);
-		m_stateRunSimulation = createState(GameStateMachine.state_run_simulation_entry, GameStateMachine.state_run_simulation_exec, GameStateMachine.state_run_simulation_exit);
-		m_stateRacing = createState(GameStateMachine.state_racing_entry, GameStateMachine.state_racing_exec, GameStateMachine.state_racing_exit);
-		m_stateRacingShowResult = createState(GameStateMachine.state_racing_show_result_entry, GameStateMachine.state_racing_show_result_exec, GameStateMachine.state_racing_show_result_exit);
-		m_statePromptQuit = createState(GameStateMachine.state_prompt_quit_entry, GameStateMachine.state_prompt_quit_exec, GameStateMachine.state_prompt_quit_exit);
-		m_stateChestLuckyDraw = createState(GameStateMachine.state_chest_lucky_draw_entry, GameStateMachine.state_chest_lucky_draw_exec, GameStateMachine.state_chest_lucky_draw_exit);
-		m_statePreMapEditor = createState(GameStateMachine.state_pre_map_editor_entry, GameStateMachine.state_pre_map_editor_exec, GameStateMachine.state_pre_map_editor_exit);
-		m_stateMapEditor = createState(GameStateMachine.state_map_editor_entry, GameStateMachine.state_map_editor_exec, GameStateMachine.state_map_editor_exit);
-		m_stateQuest = createState(GameStateMachine.state_quest_entry, GameStateMachine.state_quest_exec, GameStateMachine.state_quest_exit);
-		m_stateLanguage = createState(GameStateMachine.state_language_entry, GameStateMachine.state_language_exec, GameStateMachine.state_language_exit);
-		m_stateGameTrailerDemo = createState(GameStateMachine.state_game_trailer_demo_entry, GameStateMachine.state_game_trailer_demo_exec, GameStateMachine.state_game_trailer_demo_exit);
+		m_stateIdle = new State(GameStateMachine.state_idle_entry, GameStateMachine.state_idle_exec, GameStateMachine.state_idle_exit);
+		m_stateGameInit = new State(GameStateMachine.state_game_init_entry, GameStateMachine.state_game_init_exec, GameStateMachine.state_game_init_exit);
+		m_statePreloading = new State(GameStateMachine.state_preloading_entry, GameStateMachine.state_preloading_exec, GameStateMachine.state_preloading_exit);
+		m_statePreDesignMode = new State(GameStateMachine.state_pre_design_mode_entry, GameStateMachine.state_pre_design_mode_exec, GameStateMachine.state_pre_design_mode_exit);
+		m_stateDesignMode = new State(GameStateMachine.state_design_mode_entry, GameStateMachine.state_design_mode_exec, GameStateMachine.state_design_mode_exit);
+		m_stateDemo = new State(GameStateMachine.state_demo_entry, GameStateMachine.state_demo_exec, GameStateMachine.state_demo_exit);
+		m_stateShopping = new State(GameStateMachine.state_shopping_entry, GameStateMachine.state_shopping_exec, GameStateMachine.state_shopping_exit);
+		m_stateWaitingForRecording = new State(GameStateMachine.state_waiting_for_recording_entry, GameStateMachine.state_waiting_for_recording_exec, GameStateMachine.state_waiting_for_recording_exit);
+		m_stateShowAchievements = new State(GameStateMachine.state_show_achievements_entry, GameStateMachine.state_show_achievements_exec, GameStateMachine.state_show_achievements_exit);
+		m_stateLeaderboards = new State(GameStateMachine.state_leaderboards_entry, GameStateMachine.state_leaderboards_exec, GameStateMachine.state_leaderboards_exit);
+		m_stateAnnouncement = new State(GameStateMachine.state_announcement_entry, GameStateMachine.state_announcement_exec, GameStateMachine.state_announcement_exit);
+		m_stateAnnouncementTransition = new State(GameStateMachine.state_announcement_transition_entry, GameStateMachine.state_announcement_transition_exec, GameStateMachine.state_announcement_transition_exit);
+		m_stateSimulationCountDown = new State(GameStateMachine.state_simulation_count_down_entry, GameStateMachine.state_simulation_count_down_exec, GameStateMachine.state_simulation_count_down_exit);
+		m_statePreLevelSelection = new State(GameStateMachine.state_pre_level_selection_entry, GameStateMachine.state_pre_level_selection_exec, GameStateMachine.state_pre_level_selection_exit);
+		m_stateLevelSelection = new State(GameStateMachine.state_level_selection_entry, GameStateMachine.state_level_selection_exec, GameStateMachine.state_level_selection_exit);
+		m_stateLevelInstruction = new State(GameStateMachine.state_level_instruction_entry, GameStateMachine.state_level_instruction_exec, GameStateMachine.state_level_instruction_exit);
+		m_stateLevelCompleted = new State(GameStateMachine.state_level_completed_entry, GameStateMachine.state_level_completed_exec, GameStateMachine.state_level_completed_exit);
+		m_stateLevelCompletedShowResult = new State(GameStateMachine.state_level_completed_show_result_entry, GameStateMachine.state_level_completed_show_result_exec, GameStateMachine.state_level_completed_show_result_exit);
+		m_stateLevelBeginCameraTransition = new State(GameStateMachine.state_level_begin_camera_transition_entry, GameStateMachine.state_level_begin_camera_transition_exec, GameStateMachine.state_level_begin_camera_transition_exit);
+		m_stateShowUnlockedMapItemState = new State(GameStateMachine.state_show_unlocked_map_item_entry, GameStateMachine.state_show_unlocked_map_item_exec, GameStateMachine.state_show_unlocked_map_item_exit);
+		m_stateReward = new State(GameStateMachine.state_reward_entry, GameStateMachine.state_reward_exec, GameStateMachine.state_reward_exit);
+		m_stateSavingReminder = new State(GameStateMachine.state_saving_reminder_entry, GameStateMachine.state_saving_reminder_exec, GameStateMachine.state_saving_reminder_exit);
+		m_stateSetting = new State(GameStateMachine.state_setting_entry, GameStateMachine.state_setting_exec, GameStateMachine.state_setting_exit);
+		m_stateRunSimulation = new State(GameStateMachine.state_run_simulation_entry, GameStateMachine.state_run_simulation_exec, GameStateMachine.state_run_simulation_exit);
+		m_stateRacing = new State(GameStateMachine.state_racing_entry, GameStateMachine.state_racing_exec, GameStateMachine.state_racing_exit);
+		m_stateRacingShowResult = new State(GameStateMachine.state_racing_show_result_entry, GameStateMachine.state_racing_show_result_exec, GameStateMachine.state_racing_show_result_exit);
+		m_statePromptQuit = new State(GameStateMachine.state_prompt_quit_entry, GameStateMachine.state_prompt_quit_exec, GameStateMachine.state_prompt_quit_exit);
+		m_stateChestLuckyDraw = new State(GameStateMachine.state_chest_lucky_draw_entry, GameStateMachine.state_chest_lucky_draw_exec, GameStateMachine.state_chest_lucky_draw_exit);
+		m_statePreMapEditor = new State(GameStateMachine.state_pre_map_editor_entry, GameStateMachine.state_pre_map_editor_exec, GameStateMachine.state_pre_map_editor_exit);
+		m_stateMapEditor = new State(GameStateMachine.state_map_editor_entry, GameStateMachine.state_map_editor_exec, GameStateMachine.state_map_editor_exit);
+		m_stateQuest = new State(GameStateMachine.state_quest_entry, GameStateMachine.state_quest_exec, GameStateMachine.state_quest_exit);
+		m_stateLanguage = new State(GameStateMachine.state_language_entry, GameStateMachine.state_language_exec, GameStateMachine.state_language_exit);
+		m_stateGameTrailerDemo = new State(GameStateMachine.state_game_trailer_demo_entry, GameStateMachine.state_game_trailer_demo_exec, GameStateMachine.state_game_trailer_demo_exit);
 	}
 
 	// ==========================================================================

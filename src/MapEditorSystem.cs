@@ -85,27 +85,18 @@ public class MapEditorSystem
 		m_selectedObject = null;
 		m_lastUpdateFrame = -1;
 
-		m_stateIdle = createState(MapEditorStateMachine.state_idle_entry, MapEditorStateMachine.state_idle_exec, MapEditorStateMachine.state_idle_exit);
-		m_stateMove = createState(MapEditorStateMachine.state_move_entry, MapEditorStateMachine.state_move_exec, MapEditorStateMachine.state_move_exit);
-		m_stateRotate = createState(MapEditorStateMachine.state_rotate_entry, MapEditorStateMachine.state_rotate_exec, MapEditorStateMachine.state_rotate_exit);
-		m_stateDelete = createState(MapEditorStateMachine.state_delete_entry, MapEditorStateMachine.state_delete_exec, MapEditorStateMachine.state_delete_exit);
-		m_statePrompt = createState(MapEditorStateMachine.state_prompt_entry, MapEditorStateMachine.state_prompt_exec, MapEditorStateMachine.state_prompt_exit);
-		m_stateClearAll = createState(MapEditorStateMachine.state_clear_all_entry, MapEditorStateMachine.state_clear_all_exec, MapEditorStateMachine.state_clear_all_exit);
+		m_stateIdle = new State(MapEditorStateMachine.state_idle_entry, MapEditorStateMachine.state_idle_exec, MapEditorStateMachine.state_idle_exit);
+		m_stateMove = new State(MapEditorStateMachine.state_move_entry, MapEditorStateMachine.state_move_exec, MapEditorStateMachine.state_move_exit);
+		m_stateRotate = new State(MapEditorStateMachine.state_rotate_entry, MapEditorStateMachine.state_rotate_exec, MapEditorStateMachine.state_rotate_exit);
+		m_stateDelete = new State(MapEditorStateMachine.state_delete_entry, MapEditorStateMachine.state_delete_exec, MapEditorStateMachine.state_delete_exit);
+		m_statePrompt = new State(MapEditorStateMachine.state_prompt_entry, MapEditorStateMachine.state_prompt_exec, MapEditorStateMachine.state_prompt_exit);
+		m_stateClearAll = new State(MapEditorStateMachine.state_clear_all_entry, MapEditorStateMachine.state_clear_all_exec, MapEditorStateMachine.state_clear_all_exit);
 
 		m_stateMachine = new StateMachine();
 		m_stateMachine.m_currentState = m_stateIdle;
 		m_stateMachine.m_prevState = m_stateIdle;
 		m_stateMachine.m_nextState = m_stateClearAll;
 		m_stateMachine.entry(null);
-	}
-
-	private static State createState(State._lpfnState entry, State._lpfnState exec, State._lpfnState exit)
-	{
-		State state = new State();
-		state.m_lpfnEntry = entry;
-		state.m_lpfnExec = exec;
-		state.m_lpfnExit = exit;
-		return state;
 	}
 
 	// --------------------------------------------------------------------------

@@ -12,4 +12,15 @@ public class State
 	public _lpfnState m_lpfnEntry;
 	public _lpfnState m_lpfnExec;
 	public _lpfnState m_lpfnExit;
+
+	public State()
+	{
+	}
+
+	public State(_lpfnState entry, _lpfnState exec, _lpfnState exit)
+	{
+		m_lpfnEntry = entry;
+		m_lpfnExec = exec;
+		m_lpfnExit = exit;
+	}
 }

@@ -87,27 +87,18 @@ public class TutorialSystem
 		m_level = TUTORIAL_LEVEL;
 		m_lastUpdateFrame = -1;
 
-		m_stateIdle = createState(TutorialStateMachine.state_idle_entry, TutorialStateMachine.state_idle_exec, TutorialStateMachine.state_idle_exit);
-		m_stateIntro = createState(TutorialStateMachine.state_intro_entry, TutorialStateMachine.state_intro_exec, TutorialStateMachine.state_intro_exit);
-		m_stateRotate = createState(TutorialStateMachine.state_rotate_entry, TutorialStateMachine.state_rotate_exec, TutorialStateMachine.state_rotate_exit);
-		m_stateResponse = createState(TutorialStateMachine.state_response_entry, TutorialStateMachine.state_response_exec, TutorialStateMachine.state_response_exit);
-		m_stateSelectPart = createState(TutorialStateMachine.state_select_part_entry, TutorialStateMachine.state_select_part_exec, TutorialStateMachine.state_select_part_exit);
-		m_stateController = createState(TutorialStateMachine.state_controller_entry, TutorialStateMachine.state_controller_exec, TutorialStateMachine.state_controller_exit);
+		m_stateIdle = new State(TutorialStateMachine.state_idle_entry, TutorialStateMachine.state_idle_exec, TutorialStateMachine.state_idle_exit);
+		m_stateIntro = new State(TutorialStateMachine.state_intro_entry, TutorialStateMachine.state_intro_exec, TutorialStateMachine.state_intro_exit);
+		m_stateRotate = new State(TutorialStateMachine.state_rotate_entry, TutorialStateMachine.state_rotate_exec, TutorialStateMachine.state_rotate_exit);
+		m_stateResponse = new State(TutorialStateMachine.state_response_entry, TutorialStateMachine.state_response_exec, TutorialStateMachine.state_response_exit);
+		m_stateSelectPart = new State(TutorialStateMachine.state_select_part_entry, TutorialStateMachine.state_select_part_exec, TutorialStateMachine.state_select_part_exit);
+		m_stateController = new State(TutorialStateMachine.state_controller_entry, TutorialStateMachine.state_controller_exec, TutorialStateMachine.state_controller_exit);
 
 		m_stateMachine = new StateMachine();
 		m_stateMachine.m_currentState = m_stateIdle;
 		m_stateMachine.m_prevState = m_stateIdle;
 		m_stateMachine.m_nextState = m_stateIdle;
 		m_stateMachine.entry(null);
-	}
-
-	private static State createState(State._lpfnState entry, State._lpfnState exec, State._lpfnState exit)
-	{
-		State state = new State();
-		state.m_lpfnEntry = entry;
-		state.m_lpfnExec = exec;
-		state.m_lpfnExit = exit;
-		return state;
 	}
 
 	// --------------------------------------------------------------------------
