@@ -61,13 +61,4 @@ public class StoreIAP
 
 	// --------------------------------------------------------------------------
 
-	/// <summary>
-	/// Asks the store to restore earlier purchases; there is no store, so nothing is restored and
-	/// false is returned.
-	/// </summary>
-	public bool restorePurchases()
-	{
-		Debug.Log("StoreIAP: no purchases were restored (no store).");
-		return false;
-	}
 }

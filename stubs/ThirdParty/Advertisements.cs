@@ -8,14 +8,11 @@ namespace UnityEngine.Advertisements
 	public class ShowOptions
 	{
 		public Action<ShowResult> resultCallback { get; set; }
-		public string gamerSid { get; set; }
 	}
 
 	public static class Advertisement
 	{
 		public static bool isInitialized { get; private set; }
-		public static bool isSupported { get { return true; } }
-		public static bool isShowing { get { return false; } }
 		public static bool testMode { get; set; }
 		public static void Initialize(string gameId) { Initialize(gameId, false); }
 		public static void Initialize(string gameId, bool testMode) { Advertisement.testMode = testMode; isInitialized = true; }

@@ -29,7 +29,6 @@ public static class PlayerPrefsX
 	public static bool GetBool(string key) { return PlayerPrefs.GetInt(key, 0) == 1; }
 	public static bool GetBool(string key, bool defaultValue) { return PlayerPrefs.HasKey(key) ? GetBool(key) : defaultValue; }
 
-	public static void SetLong(string key, long value) { PlayerPrefs.SetString(key, "L:" + value.ToString(Inv)); }
 	public static long GetLong(string key) { return GetLong(key, 0L); }
 	public static long GetLong(string key, long defaultValue)
 	{
@@ -42,15 +41,12 @@ public static class PlayerPrefsX
 	public static int[] GetIntArray(string key) { string[] a = getItems(key, 'I'); return a == null ? new int[0] : Array.ConvertAll(a, s => int.Parse(s, Inv)); }
 	public static int[] GetIntArray(string key, int defaultValue, int defaultSize) { return sized(GetIntArray(key), defaultValue, defaultSize); }
 
-	public static bool SetFloatArray(string key, float[] values) { return setItems(key, 'F', Array.ConvertAll(values, f)); }
 	public static float[] GetFloatArray(string key) { string[] a = getItems(key, 'F'); return a == null ? new float[0] : Array.ConvertAll(a, pf); }
 	public static float[] GetFloatArray(string key, float defaultValue, int defaultSize) { return sized(GetFloatArray(key), defaultValue, defaultSize); }
 
-	public static bool SetBoolArray(string key, bool[] values) { return setItems(key, 'B', Array.ConvertAll(values, v => v ? "1" : "0")); }
 	public static bool[] GetBoolArray(string key) { string[] a = getItems(key, 'B'); return a == null ? new bool[0] : Array.ConvertAll(a, s => s == "1"); }
 	public static bool[] GetBoolArray(string key, bool defaultValue, int defaultSize) { return sized(GetBoolArray(key), defaultValue, defaultSize); }
 
-	public static bool SetStringArray(string key, string[] values) { return setItems(key, 'S', Array.ConvertAll(values, v => Convert.ToBase64String(Encoding.UTF8.GetBytes(v ?? "")))); }
 	public static string[] GetStringArray(string key) { string[] a = getItems(key, 'S'); return a == null ? new string[0] : Array.ConvertAll(a, s => Encoding.UTF8.GetString(Convert.FromBase64String(s))); }
 	public static string[] GetStringArray(string key, string defaultValue, int defaultSize) { return sized(GetStringArray(key), defaultValue, defaultSize); }
 

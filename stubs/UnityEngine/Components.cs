@@ -5,7 +5,6 @@ using System.Collections.Generic;
 namespace UnityEngine
 {
 	public enum CameraClearFlags { Skybox = 1, SolidColor = 2, Depth = 3, Nothing = 4 }
-	public enum RenderMode { ScreenSpaceOverlay, ScreenSpaceCamera, WorldSpace }
 	public enum FontStyle { Normal, Bold, Italic, BoldAndItalic }
 	public enum TextureFormat { Alpha8 = 1, RGB24 = 3, RGBA32 = 4, ARGB32 = 5 }
 
@@ -16,13 +15,8 @@ namespace UnityEngine
 		public float fieldOfView { get; set; } = 60f;
 		public float depth { get; set; }
 		public float nearClipPlane { get; set; } = 0.3f;
-		public float farClipPlane { get; set; } = 1000f;
 		public CameraClearFlags clearFlags { get; set; } = CameraClearFlags.Skybox;
-		public Color backgroundColor { get; set; } = new Color(0.19215687f, 0.3019608f, 0.4745098f, 0f);
-		public int cullingMask { get; set; } = -1;
 		public float aspect { get { return (float)Screen.width / Screen.height; } }
-		public int pixelWidth { get { return Screen.width; } }
-		public int pixelHeight { get { return Screen.height; } }
 
 		// The camera whose GameObject is tagged "MainCamera" (first enabled one in the scene).
 		public static Camera main
@@ -54,13 +48,6 @@ namespace UnityEngine
 			Vector3 dir = t.rotation * new Vector3(o.x, o.y, 1f);
 			return new Ray(t.position + dir * nearClipPlane, dir);
 		}
-		public Vector3 ScreenToWorldPoint(Vector3 screen)
-		{
-			Transform t = transform;
-			Vector2 o = viewOffset(screen);
-			if (orthographic) return t.position + t.rotation * new Vector3(o.x, o.y, screen.z);
-			return t.position + t.rotation * new Vector3(o.x * screen.z, o.y * screen.z, screen.z);
-		}
 		public Vector3 WorldToScreenPoint(Vector3 world)
 		{
 			Transform t = transform;
@@ -70,18 +57,12 @@ namespace UnityEngine
 			if (!orthographic) { if (Mathf.Abs(l.z) < 1E-6f) return new Vector3(0f, 0f, l.z); px /= l.z; py /= l.z; }
 			return new Vector3((px / (h * aspect) + 1f) * 0.5f * Screen.width, (py / h + 1f) * 0.5f * Screen.height, l.z);
 		}
-		public Vector3 ScreenToViewportPoint(Vector3 p) { return new Vector3(p.x / Screen.width, p.y / Screen.height, p.z); }
-		public Vector3 ViewportToScreenPoint(Vector3 p) { return new Vector3(p.x * Screen.width, p.y * Screen.height, p.z); }
-		public Vector3 ViewportToWorldPoint(Vector3 p) { return ScreenToWorldPoint(ViewportToScreenPoint(p)); }
-		public Vector3 WorldToViewportPoint(Vector3 p) { return ScreenToViewportPoint(WorldToScreenPoint(p)); }
 	}
 
 	public class Canvas : Behaviour
 	{
 		public Camera worldCamera { get; set; }
-		public RenderMode renderMode { get; set; }
 		public int sortingOrder { get; set; }
-		public float planeDistance { get; set; } = 100f;
 	}
 
 	public class AudioClip : Object
@@ -95,14 +76,11 @@ namespace UnityEngine
 		public float volume { get; set; } = 1f;
 		public float pitch { get; set; } = 1f;
 		public bool loop { get; set; }
-		public bool mute { get; set; }
-		public bool playOnAwake { get; set; } = true;
 		public bool isPlaying { get; private set; }
 		public float time { get; set; }
 		public void Play() { isPlaying = true; }
 		public void Stop() { isPlaying = false; }
 		public void Pause() { isPlaying = false; }
-		public void UnPause() { isPlaying = true; }
 		public void PlayOneShot(AudioClip clip) { isPlaying = true; }
 		public void PlayOneShot(AudioClip clip, float volumeScale) { isPlaying = true; }
 	}
@@ -115,12 +93,8 @@ namespace UnityEngine
 		public void Play(string stateName) { currentState = stateName; }
 		public void Play(string stateName, int layer) { currentState = stateName; }
 		public void Play(string stateName, int layer, float normalizedTime) { currentState = stateName; }
-		public void SetTrigger(string name) { m_params[name] = true; }
-		public void ResetTrigger(string name) { m_params.Remove(name); }
 		public void SetBool(string name, bool value) { m_params[name] = value; }
 		public bool GetBool(string name) { object v; return m_params.TryGetValue(name, out v) && v is bool && (bool)v; }
-		public void SetInteger(string name, int value) { m_params[name] = value; }
-		public int GetInteger(string name) { object v; return m_params.TryGetValue(name, out v) && v is int ? (int)v : 0; }
 		public void SetFloat(string name, float value) { m_params[name] = value; }
 		public float GetFloat(string name) { object v; return m_params.TryGetValue(name, out v) && v is float ? (float)v : 0f; }
 	}
@@ -140,16 +114,12 @@ namespace UnityEngine
 		}
 		internal override Object cloneAsset() { Material m = new Material(this); return m; }
 		public Color color { get { return GetColor("_Color"); } set { SetColor("_Color", value); } }
-		public Texture mainTexture { get { return GetTexture("_MainTex"); } set { SetTexture("_MainTex", value); } }
 		public Color GetColor(string name) { Color c; return m_colors.TryGetValue(name, out c) ? c : Color.white; }
 		public void SetColor(string name, Color value) { m_colors[name] = value; }
 		public float GetFloat(string name) { float f; return m_floats.TryGetValue(name, out f) ? f : 0f; }
 		public void SetFloat(string name, float value) { m_floats[name] = value; }
 		public int GetInt(string name) { return (int)GetFloat(name); }
 		public void SetInt(string name, int value) { SetFloat(name, value); }
-		public Texture GetTexture(string name) { Texture t; return m_textures.TryGetValue(name, out t) ? t : null; }
-		public void SetTexture(string name, Texture value) { m_textures[name] = value; }
-		public bool HasProperty(string name) { return true; }
 	}
 
 	public static class RenderSettings
@@ -170,7 +140,6 @@ namespace UnityEngine
 			set { sharedMaterial = value; }
 		}
 		public Material[] materials { get { return (Material[])m_materials.Clone(); } set { m_materials = value == null ? new Material[0] : (Material[])value.Clone(); } }
-		public Material[] sharedMaterials { get { return materials; } set { materials = value; } }
 		public Bounds bounds { get { Transform t = transform; return new Bounds(t.position, t.lossyScale); } }
 	}
 	public class MeshRenderer : Renderer { }
@@ -182,25 +151,6 @@ namespace UnityEngine
 	{
 		public Sprite sprite { get; set; }
 		public Color color { get; set; } = Color.white;
-		public bool flipX { get; set; }
-		public bool flipY { get; set; }
-	}
-	public class LineRenderer : Renderer
-	{
-		Vector3[] m_positions = new Vector3[2];
-		public int positionCount { get { return m_positions.Length; } set { Array.Resize(ref m_positions, Math.Max(0, value)); } }
-		public int numPositions { get { return positionCount; } set { positionCount = value; } }
-		public void SetVertexCount(int count) { positionCount = count; }
-		public void SetPosition(int index, Vector3 position) { m_positions[index] = position; }
-		public Vector3 GetPosition(int index) { return m_positions[index]; }
-		public void SetPositions(Vector3[] positions) { m_positions = (Vector3[])positions.Clone(); }
-		public float startWidth { get; set; } = 1f;
-		public float endWidth { get; set; } = 1f;
-		public void SetWidth(float start, float end) { startWidth = start; endWidth = end; }
-		public Color startColor { get; set; } = Color.white;
-		public Color endColor { get; set; } = Color.white;
-		public void SetColors(Color start, Color end) { startColor = start; endColor = end; }
-		public bool useWorldSpace { get; set; } = true;
 	}
 
 	public class Mesh : Object
@@ -219,7 +169,6 @@ namespace UnityEngine
 			return m;
 		}
 		public Vector3[] vertices { get { return (Vector3[])m_vertices.Clone(); } set { m_vertices = value == null ? new Vector3[0] : (Vector3[])value.Clone(); RecalculateBounds(); } }
-		public Vector3[] normals { get { return (Vector3[])m_normals.Clone(); } set { m_normals = value == null ? new Vector3[0] : (Vector3[])value.Clone(); } }
 		public Vector2[] uv { get { return (Vector2[])m_uv.Clone(); } set { m_uv = value == null ? new Vector2[0] : (Vector2[])value.Clone(); } }
 		public Color[] colors { get { return (Color[])m_colors.Clone(); } set { m_colors = value == null ? new Color[0] : (Color[])value.Clone(); } }
 		public int[] triangles { get { return (int[])m_triangles.Clone(); } set { m_triangles = value == null ? new int[0] : (int[])value.Clone(); m_submeshes = new List<int[]> { (int[])m_triangles.Clone() }; } }
@@ -229,7 +178,6 @@ namespace UnityEngine
 			set { while (m_submeshes.Count < value) m_submeshes.Add(new int[0]); if (value >= 1 && m_submeshes.Count > value) m_submeshes.RemoveRange(value, m_submeshes.Count - value); joinSubmeshes(); }
 		}
 		public void SetTriangles(int[] triangles, int submesh) { m_submeshes[submesh] = triangles == null ? new int[0] : (int[])triangles.Clone(); joinSubmeshes(); }
-		public int[] GetTriangles(int submesh) { return (int[])m_submeshes[submesh].Clone(); }
 		void joinSubmeshes() { List<int> all = new List<int>(); foreach (int[] t in m_submeshes) all.AddRange(t); m_triangles = all.ToArray(); }
 		public int vertexCount { get { return m_vertices.Length; } }
 		public Bounds bounds { get { return m_bounds; } set { m_bounds = value; } }
@@ -241,20 +189,6 @@ namespace UnityEngine
 			foreach (Vector3 v in m_vertices) b.Encapsulate(v);
 			m_bounds = b;
 		}
-		public void RecalculateNormals()
-		{
-			Vector3[] n = new Vector3[m_vertices.Length];
-			for (int i = 0; i + 2 < m_triangles.Length; i += 3)
-			{
-				int a = m_triangles[i], b = m_triangles[i + 1], c = m_triangles[i + 2];
-				if (a >= n.Length || b >= n.Length || c >= n.Length) continue;
-				Vector3 f = Vector3.Cross(m_vertices[b] - m_vertices[a], m_vertices[c] - m_vertices[a]);
-				n[a] += f; n[b] += f; n[c] += f;
-			}
-			for (int i = 0; i < n.Length; i++) n[i] = n[i].normalized;
-			m_normals = n;
-		}
-		public void MarkDynamic() { }
 	}
 
 	public class MeshFilter : Component
@@ -279,12 +213,7 @@ namespace UnityEngine
 		internal override Object cloneAsset() { Texture2D t = (Texture2D)base.cloneAsset(); t.m_pixels = (Color[])m_pixels.Clone(); return t; }
 		public Color[] GetPixels() { return (Color[])m_pixels.Clone(); }
 		public void SetPixels(Color[] colors) { if (colors.Length != m_pixels.Length) throw new ArgumentException("Array size must be at least width*height"); m_pixels = (Color[])colors.Clone(); }
-		public Color GetPixel(int x, int y) { x = Mathf.Clamp(x, 0, width - 1); y = Mathf.Clamp(y, 0, height - 1); return m_pixels.Length == 0 ? Color.clear : m_pixels[y * width + x]; }
-		public void SetPixel(int x, int y, Color c) { if (x >= 0 && y >= 0 && x < width && y < height) m_pixels[y * width + x] = c; }
 		public void Apply() { }
-		public void ReadPixels(Rect source, int destX, int destY) { }
-		public void Resize(int w, int h) { width = w; height = h; m_pixels = new Color[w * h]; }
-		public byte[] EncodeToPNG() { return new byte[] { 0x89, 0x50, 0x4E, 0x47, 0x0D, 0x0A, 0x1A, 0x0A }; }
 	}
 
 	public class Sprite : Object

@@ -6,22 +6,15 @@ namespace UnityEngine
 {
 	public enum ForceMode { Force = 0, Acceleration = 5, Impulse = 1, VelocityChange = 2 }
 	public enum JointDriveMode { None = 0, Position = 1, Velocity = 2, PositionAndVelocity = 3 }
-	public enum ConfigurableJointMotion { Locked = 0, Limited = 1, Free = 2 }
-	public enum RigidbodyConstraints { None = 0, FreezePositionX = 2, FreezePositionY = 4, FreezePositionZ = 8, FreezeRotationX = 16, FreezeRotationY = 32, FreezeRotationZ = 64, FreezePosition = 14, FreezeRotation = 112, FreezeAll = 126 }
 
 	public class Rigidbody : Component
 	{
 		public Vector3 velocity { get; set; }
-		public Vector3 angularVelocity { get; set; }
 		public float mass { get; set; } = 1f;
 		public float drag { get; set; }
 		public float angularDrag { get; set; } = 0.05f;
 		public bool useGravity { get; set; } = true;
-		public bool isKinematic { get; set; }
-		public bool freezeRotation { get; set; }
-		public RigidbodyConstraints constraints { get; set; }
 		public float maxAngularVelocity { get; set; } = 7f;
-		public Vector3 centerOfMass { get; set; }
 		public Vector3 position { get { return transform.position; } set { transform.position = value; } }
 		public Quaternion rotation { get { return transform.rotation; } set { transform.rotation = value; } }
 		public bool sleeping { get; private set; }
@@ -32,15 +25,9 @@ namespace UnityEngine
 		public void AddRelativeForce(Vector3 force, ForceMode mode) { }
 		public void AddTorque(Vector3 torque) { }
 		public void AddTorque(Vector3 torque, ForceMode mode) { }
-		public void AddRelativeTorque(Vector3 torque) { }
-		public void AddForceAtPosition(Vector3 force, Vector3 position) { }
 		public void AddExplosionForce(float force, Vector3 position, float radius) { }
 		public void AddExplosionForce(float force, Vector3 position, float radius, float upwardsModifier) { }
-		public void MovePosition(Vector3 p) { position = p; }
-		public void MoveRotation(Quaternion r) { rotation = r; }
 		public void WakeUp() { sleeping = false; }
-		public void Sleep() { sleeping = true; }
-		public bool IsSleeping() { return sleeping; }
 	}
 
 	public struct JointDrive
@@ -54,19 +41,6 @@ namespace UnityEngine
 	{
 		public float limit { get; set; }
 		public float bounciness { get; set; }
-		public float contactDistance { get; set; }
-	}
-	public struct JointMotor
-	{
-		public float targetVelocity { get; set; }
-		public float force { get; set; }
-		public bool freeSpin { get; set; }
-	}
-	public struct JointLimits
-	{
-		public float min { get; set; }
-		public float max { get; set; }
-		public float bounciness { get; set; }
 	}
 
 	public class Joint : Component
@@ -77,7 +51,6 @@ namespace UnityEngine
 		public Vector3 axis { get; set; } = Vector3.right;
 		public bool autoConfigureConnectedAnchor { get; set; } = true;
 		public float breakForce { get; set; } = float.PositiveInfinity;
-		public float breakTorque { get; set; } = float.PositiveInfinity;
 		public bool enableCollision { get; set; }
 	}
 	public class FixedJoint : Joint { }
@@ -85,41 +58,17 @@ namespace UnityEngine
 	{
 		public float spring { get; set; } = 10f;
 		public float damper { get; set; } = 0.2f;
-		public float minDistance { get; set; }
 		public float maxDistance { get; set; }
-		public float tolerance { get; set; } = 0.025f;
-	}
-	public class HingeJoint : Joint
-	{
-		public bool useMotor { get; set; }
-		public JointMotor motor { get; set; }
-		public bool useLimits { get; set; }
-		public JointLimits limits { get; set; }
-		public float angle { get { return 0f; } }
 	}
 	public class ConfigurableJoint : Joint
 	{
-		public ConfigurableJointMotion xMotion { get; set; } = ConfigurableJointMotion.Free;
-		public ConfigurableJointMotion yMotion { get; set; } = ConfigurableJointMotion.Free;
-		public ConfigurableJointMotion zMotion { get; set; } = ConfigurableJointMotion.Free;
-		public ConfigurableJointMotion angularXMotion { get; set; } = ConfigurableJointMotion.Free;
-		public ConfigurableJointMotion angularYMotion { get; set; } = ConfigurableJointMotion.Free;
-		public ConfigurableJointMotion angularZMotion { get; set; } = ConfigurableJointMotion.Free;
 		public JointDrive angularXDrive { get; set; }
-		public JointDrive angularYZDrive { get; set; }
-		public JointDrive xDrive { get; set; }
-		public JointDrive yDrive { get; set; }
-		public JointDrive zDrive { get; set; }
 		public Vector3 targetAngularVelocity { get; set; }
 		public Vector3 targetVelocity { get; set; }
 		public Vector3 targetPosition { get; set; }
 		public Quaternion targetRotation { get; set; } = Quaternion.identity;
 		public SoftJointLimit lowAngularXLimit { get; set; }
 		public SoftJointLimit highAngularXLimit { get; set; }
-		public SoftJointLimit angularYLimit { get; set; }
-		public SoftJointLimit angularZLimit { get; set; }
-		public SoftJointLimit linearLimit { get; set; }
-		public Vector3 secondaryAxis { get; set; } = Vector3.up;
 	}
 
 	public class ConstantForce : Behaviour
@@ -127,7 +76,6 @@ namespace UnityEngine
 		public Vector3 force { get; set; }
 		public Vector3 relativeForce { get; set; }
 		public Vector3 torque { get; set; }
-		public Vector3 relativeTorque { get; set; }
 	}
 
 	public class Collider : Component
@@ -175,7 +123,6 @@ namespace UnityEngine
 	}
 	public class MeshCollider : Collider
 	{
-		public bool convex { get; set; }
 		public Mesh sharedMesh { get; set; }
 		internal override Bounds localBox() { return sharedMesh != null && sharedMesh.vertexCount > 0 ? sharedMesh.bounds : base.localBox(); }
 	}
@@ -185,9 +132,6 @@ namespace UnityEngine
 		public ContactPoint(Vector3 point, Vector3 normal) : this() { this.point = point; this.normal = normal; }
 		public Vector3 point { get; set; }
 		public Vector3 normal { get; set; }
-		public Collider thisCollider { get; set; }
-		public Collider otherCollider { get; set; }
-		public float separation { get; set; }
 	}
 
 	// Built by whoever delivers a contact (e.g. tests through EngineLoop.sendMessage).
@@ -201,7 +145,6 @@ namespace UnityEngine
 		public Collider collider { get; set; }
 		public ContactPoint[] contacts { get; set; }
 		public Vector3 relativeVelocity { get; set; }
-		public Vector3 impulse { get; set; }
 		public GameObject gameObject { get { return collider != null ? collider.gameObject : null; } }
 		public Transform transform { get { return collider != null ? collider.transform : null; } }
 		public Rigidbody rigidbody { get { return collider != null ? collider.attachedRigidbody : null; } }
@@ -235,8 +178,6 @@ namespace UnityEngine
 				return s_next++;
 			}
 		}
-		public static string LayerToName(int layer) { lock (s_layers) foreach (KeyValuePair<string, int> kv in s_layers) if (kv.Value == layer) return kv.Key; return ""; }
-		public static int GetMask(params string[] names) { int m = 0; foreach (string n in names) { int l = NameToLayer(n); if (l >= 0) m |= 1 << l; } return m; }
 	}
 
 	public static class Physics
@@ -291,20 +232,6 @@ namespace UnityEngine
 			if (by >= bz) return new Vector3(0f, Mathf.Sign(l.y), 0f);
 			return new Vector3(0f, 0f, Mathf.Sign(l.z));
 		}
-		public static RaycastHit[] RaycastAll(Ray ray, float maxDistance = float.PositiveInfinity, int layerMask = DefaultRaycastLayers)
-		{
-			List<RaycastHit> r = new List<RaycastHit>();
-			foreach (Collider c in colliders(layerMask))
-			{
-				Bounds b = c.bounds;
-				float d;
-				if (b.Contains(ray.origin) || !b.IntersectRay(ray, out d) || d > maxDistance) continue;
-				Vector3 p = ray.GetPoint(d);
-				r.Add(new RaycastHit { collider = c, distance = d, point = p, normal = boxNormal(b, p) });
-			}
-			r.Sort((a, b) => a.distance.CompareTo(b.distance));
-			return r.ToArray();
-		}
 		public static Collider[] OverlapSphere(Vector3 position, float radius) { return OverlapSphere(position, radius, AllLayers); }
 		public static Collider[] OverlapSphere(Vector3 position, float radius, int layerMask)
 		{
@@ -314,6 +241,5 @@ namespace UnityEngine
 		}
 		public static void IgnoreCollision(Collider a, Collider b) { }
 		public static void IgnoreCollision(Collider a, Collider b, bool ignore) { }
-		public static void IgnoreLayerCollision(int a, int b, bool ignore) { }
 	}
 }

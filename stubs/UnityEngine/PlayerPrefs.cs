@@ -69,8 +69,6 @@ namespace UnityEngine
 		public static string GetString(string key) { return GetString(key, ""); }
 		public static string GetString(string key, string defaultValue) { return get(key, 's') ?? defaultValue; }
 		public static bool HasKey(string key) { lock (s_lock) return key != null && store().ContainsKey(key); }
-		public static void DeleteKey(string key) { lock (s_lock) { if (key != null && store().Remove(key)) write(); } }
-		public static void DeleteAll() { lock (s_lock) { store().Clear(); write(); } }
 		public static void Save() { lock (s_lock) { store(); write(); } }
 		// Drops the in-memory cache; the next use re-reads the file (and PLAYERPREFS_FILE) — a restart, for tests.
 		public static void reload() { lock (s_lock) { s_store = null; store(); } }

@@ -35,7 +35,6 @@ namespace UnityEngine
 		}
 		public static T[] LoadAll<T>(string path) where T : Object { return new T[0]; }
 		public static void UnloadAsset(Object asset) { }
-		public static AsyncOperation UnloadUnusedAssets() { return new AsyncOperation(); }
 		internal static void reset() { s_cache.Clear(); }
 	}
 
@@ -46,8 +45,6 @@ namespace UnityEngine
 		internal readonly float m_seconds;
 		public WaitForSeconds(float seconds) { m_seconds = seconds; }
 	}
-	public sealed class WaitForEndOfFrame : YieldInstruction { }
-	public sealed class WaitForFixedUpdate : YieldInstruction { }
 
 	public abstract class CustomYieldInstruction : IEnumerator
 	{
@@ -68,7 +65,6 @@ namespace UnityEngine
 	{
 		public bool isDone { get { return true; } }
 		public float progress { get { return 1f; } }
-		public bool allowSceneActivation { get; set; } = true;
 	}
 
 	// Never contacts the network: done at once, with the error "offline".
@@ -84,7 +80,6 @@ namespace UnityEngine
 		public override bool keepWaiting { get { return false; } }
 		public void Dispose() { }
 		public static string EscapeURL(string s) { return Uri.EscapeDataString(s); }
-		public static string UnEscapeURL(string s) { return Uri.UnescapeDataString(s); }
 	}
 
 	// A running coroutine, advanced by EngineLoop.step.

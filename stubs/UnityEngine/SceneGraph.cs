@@ -20,7 +20,6 @@ namespace UnityEngine
 			get { Component c = this as Component; return c != null && c.m_gameObject != null ? c.m_gameObject.m_name : m_name; }
 			set { Component c = this as Component; if (c != null && c.m_gameObject != null) c.m_gameObject.m_name = value; else m_name = value; }
 		}
-		public int GetInstanceID() { return m_id; }
 		public override string ToString() { return name + " (" + GetType().FullName + ")"; }
 		public override bool Equals(object o) { return ReferenceEquals(this, o); }
 		public override int GetHashCode() { return m_id; }
@@ -39,7 +38,6 @@ namespace UnityEngine
 			else if (obj is Component) ((Component)obj).destroyNow();
 			else obj.m_destroyed = true;
 		}
-		public static void DontDestroyOnLoad(Object obj) { }
 
 		public static Object Instantiate(Object original) { return SceneRegistry.instantiate(original, null, false, null); }
 		public static Object Instantiate(Object original, Vector3 position, Quaternion rotation) { return SceneRegistry.instantiate(original, null, false, Tuple.Create(position, rotation)); }
@@ -228,8 +226,6 @@ namespace UnityEngine
 			GameObject root = new GameObject(first, true, true, true);
 			return slash < 0 ? root : root.m_transform.Find(path.Substring(slash + 1)).m_gameObject;
 		}
-		public static GameObject FindWithTag(string tag) { return FindGameObjectWithTag(tag); }
-		public static GameObject FindGameObjectWithTag(string tag) { foreach (GameObject go in SceneRegistry.s_objects) if (!go.m_destroyed && go.m_tag == tag && go.activeInHierarchy) return go; return null; }
 		public static GameObject[] FindGameObjectsWithTag(string tag) { List<GameObject> r = new List<GameObject>(); foreach (GameObject go in SceneRegistry.s_objects) if (!go.m_destroyed && go.m_tag == tag && go.activeInHierarchy) r.Add(go); return r.ToArray(); }
 
 		internal void destroyNow()
@@ -318,7 +314,6 @@ namespace UnityEngine
 		public void StopCoroutine(Coroutine co) { if (co != null && co.m_owner == this) co.m_done = true; }
 		public void StopCoroutine(IEnumerator routine) { foreach (Coroutine co in EngineLoop.s_coroutines) if (co.m_owner == this && co.m_root == routine) co.m_done = true; }
 		public void StopCoroutine(string methodName) { foreach (Coroutine co in EngineLoop.s_coroutines) if (co.m_owner == this && co.m_name == methodName) co.m_done = true; }
-		public void StopAllCoroutines() { foreach (Coroutine co in EngineLoop.s_coroutines) if (co.m_owner == this) co.m_done = true; }
 		public static void print(object message) { Debug.Log(message); }
 	}
 
@@ -363,8 +358,6 @@ namespace UnityEngine
 		}
 		static float div(float a, float b) { return b == 0f ? 0f : a / b; }
 		public Vector3 TransformDirection(Vector3 d) { return rotation * d; }
-		public Vector3 InverseTransformDirection(Vector3 d) { return Quaternion.Inverse(rotation) * d; }
-		public Vector3 TransformVector(Vector3 v) { return TransformPoint(v) - TransformPoint(Vector3.zero); }
 
 		public void Translate(Vector3 t) { Translate(t, Space.Self); }
 		public void Translate(Vector3 t, Space space) { position += space == Space.Self ? TransformDirection(t) : t; }
@@ -378,12 +371,6 @@ namespace UnityEngine
 		}
 		public void Rotate(float x, float y, float z) { Rotate(new Vector3(x, y, z)); }
 		public void Rotate(Vector3 axis, float angle) { m_localRotation = m_localRotation * Quaternion.AngleAxis(angle, axis); }
-		public void RotateAround(Vector3 point, Vector3 axis, float angle)
-		{
-			Quaternion q = Quaternion.AngleAxis(angle, axis);
-			position = point + q * (position - point);
-			rotation = q * rotation;
-		}
 		public void LookAt(Vector3 target) { LookAt(target, Vector3.up); }
 		public void LookAt(Vector3 target, Vector3 worldUp) { Vector3 d = target - position; if (d.sqrMagnitude > 1E-12f) rotation = Quaternion.LookRotation(d, worldUp); }
 		public void LookAt(Transform target) { LookAt(target.position, Vector3.up); }
@@ -411,12 +398,6 @@ namespace UnityEngine
 			if (p != null && m_gameObject.m_inScene && !p.m_gameObject.m_inScene) SceneRegistry.setInScene(m_gameObject, false);
 			else if (p != null && !m_gameObject.m_inScene && p.m_gameObject.m_inScene) SceneRegistry.setInScene(m_gameObject, true);
 		}
-		public void DetachChildren() { foreach (Transform t in m_children.ToArray()) t.SetParent(null, true); }
-		public bool IsChildOf(Transform p) { for (Transform t = this; t != null; t = t.m_parent) if (t == p) return true; return false; }
-		public int GetSiblingIndex() { return m_parent == null ? 0 : m_parent.m_children.IndexOf(this); }
-		public void SetSiblingIndex(int i) { if (m_parent == null) return; List<Transform> l = m_parent.m_children; l.Remove(this); l.Insert(Mathf.Clamp(i, 0, l.Count), this); }
-		public void SetAsLastSibling() { SetSiblingIndex(int.MaxValue); }
-		public void SetAsFirstSibling() { SetSiblingIndex(0); }
 
 		// FindChild: a direct child by name (null when missing, except on blank auto-populating objects, whose missing children come blank).
 		public Transform FindChild(string name) { return Find(name); }
@@ -447,7 +428,6 @@ namespace UnityEngine
 
 	public class RectTransform : Transform
 	{
-		public Vector2 anchoredPosition { get { return new Vector2(m_localPosition.x, m_localPosition.y); } set { m_localPosition = new Vector3(value.x, value.y, m_localPosition.z); } }
 		public Vector2 sizeDelta { get; set; } = new Vector2(100f, 100f);
 		public Vector2 anchorMin { get; set; } = new Vector2(0.5f, 0.5f);
 		public Vector2 anchorMax { get; set; } = new Vector2(0.5f, 0.5f);
