@@ -160,8 +160,12 @@ public class WorldLevelStateMachine
 
 	// --------------------------------------------------------------------------
 
+	/// <summary>
+	/// The shots of a finished run (Next from the result screen) do not carry into the level.
+	/// </summary>
 	public static void state_load_level_entry(UnityEngine.Object buffer)
 	{
+		GameEngine.m_worldLevelSystem.destroyAllExtraObjects();
 		loadCurrentLevel();
 	}
 
@@ -217,8 +221,11 @@ public class WorldLevelStateMachine
 
 	public static void state_run_simulation_entry(UnityEngine.Object buffer)
 	{
-		// Also restarts the level timer at zero.
+		// Also restarts the level timer at zero. The status panel made for the run shows the
+		// level's people and chests from its start.
 		GameEngine.m_worldLevelSystem.runSimulation();
+		GameEngine.updateStatusDisplayPeople();
+		GameEngine.updateStatusDisplayChest();
 	}
 
 	/// <summary>

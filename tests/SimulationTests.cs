@@ -60,6 +60,7 @@ public class SimulationTests : GameTest
 		int rescued = GameEngine.m_playerSystem.m_rescued;
 		click("MenuGUI", "MenuButtonEvents.OnClickPlay");
 		frames(2);
+		Assert.Equal(1, GameEngine.m_statusGUISystem.m_people);
 
 		EngineLoop.sendMessage(rescuePoint(), "OnTriggerEnter", levelPeople()[0].GetComponent<BoxCollider>());
 		Assert.Equal(rescued + 1, GameEngine.m_playerSystem.m_rescued);
@@ -100,6 +101,27 @@ public class SimulationTests : GameTest
 		Assert.Empty(GameEngine.m_worldLevelSystem.m_extraObjects);
 		Assert.Equal(new Vector3(2.0f, 4.0f, 0.0f), GameEngine.m_designerSystem.findComponentAt(2, 4).transform.position);
 		Assert.Equal(0.0f, Time.timeScale);
+	}
+
+	[Fact]
+	public void aShotOfACompletedRunIsGoneInTheNextLevel()
+	{
+		toDesignMode();
+		build(2, 4, 7200);
+		bind(2, 4, 0, "ControllerBtn0");
+		click("MenuGUI", "MenuButtonEvents.OnClickPlay");
+		frames(2);
+		press("ControllerBtn0");
+		GameObject projectile = GameEngine.m_worldLevelSystem.m_extraObjects[0];
+		EngineLoop.sendMessage(rescuePoint(), "OnTriggerEnter", levelPeople()[0].GetComponent<BoxCollider>());
+		runUntil(GameEngine.m_stateLevelCompletedShowResult, 300);
+
+		click("MissionCompleteGUI", "MissionCompleteButtonEvents.OnClickNext");
+		frames(5);
+		click("UnlockItemRewardGUI", "UnlockItemRewardButtonEvents.OnClickYes");
+		runUntil(GameEngine.m_stateLevelInstruction, 5);
+		Assert.True(projectile == null);
+		Assert.Empty(GameEngine.m_worldLevelSystem.m_extraObjects);
 	}
 
 	// ==========================================================================
