@@ -660,7 +660,7 @@ public class GameEngine : MonoBehaviour
 	public static GameObject getSubPrefabByType(int primaryType)
 	{
 		GameObject prefab = Resources.Load<GameObject>("Prefabs/SubObject_" + primaryType);
-		if(prefab.GetComponent<PhysicsHastyRopeEndEffector>() == null)
+		if(prefab.GetComponent<PhysicsHastyRopeEndEffector>() == null && prefab.GetComponent<PhysicsMineBullet>() == null)
 		{
 			if(primaryType == 7100)
 			{
