@@ -25,11 +25,12 @@ public class MissionCompleteButtonEvents : MonoBehaviour
 		}
 		else
 		{
-			// Designed objects, the map and controllers are cleared before the level changes so
-			// nothing from the finished level carries over.
+			// Designed objects, the map, controllers and the undo history are cleared before the
+			// level changes so nothing from the finished level carries over.
 			GameEngine.m_designerSystem.DestroyAllDesignedObjects();
 			GameEngine.m_designerSystem.clearMap();
 			GameEngine.m_controllerSystem.removeAllControllers();
+			GameEngine.m_designerSystem.m_undoSystem.clearAll();
 
 			// check if unlocked items available
 			if (GameEngine.m_unlockItemRewardSystem.isNewItemUnlocked())

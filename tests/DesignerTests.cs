@@ -291,6 +291,38 @@ public class DesignerTests : GameTest
 	}
 
 	[Fact]
+	public void theNextLevelBeginsWithNoUndoLeftFromTheLastOne()
+	{
+		// the machine trashed: undo would build it again
+		startDesignMode();
+		clickMenu("OnClickTrash");
+		click("PromptThrashGUI", "PromptThrashButtonEvents.OnClickYes");
+		clickMenu("OnClickPlay");
+		frames(2);
+		WorldLevelSystem worlds = GameEngine.m_worldLevelSystem;
+		GameObject rescuePoint = Object.FindObjectOfType<RescuePointCollider>().gameObject;
+		foreach(PhysicsObject person in worlds.m_worldLevels[worlds.m_currentWorld].m_currentObjects.ToArray())
+		{
+			EngineLoop.sendMessage(rescuePoint, "OnTriggerEnter", person.GetComponentInChildren<Collider>());
+		}
+		runUntil(GameEngine.m_stateLevelCompletedShowResult);
+
+		// Next, past the item the level unlocked, into the next level's design mode
+		click("MissionCompleteGUI", "MissionCompleteButtonEvents.OnClickNext");
+		runUntil(GameEngine.m_stateShowUnlockedMapItemState);
+		click("UnlockItemRewardGUI", "UnlockItemRewardButtonEvents.OnClickYes");
+		runUntil(GameEngine.m_stateLevelInstruction);
+		click("MissionInstructionGUI", "MissionInstructionButtonEvents.OnClickPlay");
+		Host.tap(640, 360);
+		runUntil(GameEngine.m_stateDesignMode);
+
+		Assert.Equal(1, worlds.m_currentLevel);
+		Assert.False(undoButtonShown());
+		clickMenu("OnClickUndo");
+		Assert.Empty(designer.m_designedObjects);
+	}
+
+	[Fact]
 	public void anEmptyCellIsNeitherTurnedNorRemoved()
 	{
 		// nothing owned: the parts list is empty, so a tap on an empty cell does nothing
