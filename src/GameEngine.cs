@@ -368,7 +368,11 @@ public class GameEngine : MonoBehaviour
 
 		m_environmentSystem.Update();
 		m_moneyGUISystem.Update();
-		m_playerSystem.Update();
+		// The play-time counters save as they count, so they wait until preloading has loaded them.
+		if(m_stateMachine.m_currentState != m_stateGameInit && m_stateMachine.m_currentState != m_statePreloading)
+		{
+			m_playerSystem.Update();
+		}
 		m_musicBGMSystem.Update();
 		m_rewardSystem.Update();
 		m_tutorialSystem.Update();

@@ -54,6 +54,19 @@ public class StartTests : GameTest
 	}
 
 	[Fact]
+	public void thePlayTimeIsKeptAfterARestart()
+	{
+		startToLevelSelection();
+		frames(400);
+		int played = GameEngine.m_playerSystem.m_timePlay;
+		Assert.True(played > 3);
+
+		restart();
+		startToLevelSelection();
+		Assert.True(GameEngine.m_playerSystem.m_timePlay >= played);
+	}
+
+	[Fact]
 	public void encryptionRoundTripsAndAnswersNullForMissingOrDamagedData()
 	{
 		byte[] plain = { 0, 1, 2, 250, 255, 65, 66 };
