@@ -152,11 +152,12 @@ public class TutorialSystem
 
 	/// <summary>
 	/// Back from the quit prompt or the settings: design mode was entered again, so the current
-	/// step puts its prompts and menus up again.
+	/// step puts its prompts and menus up again (not while the settings stay open).
 	/// </summary>
 	public void triggerSettingReturnEvent(int world, int level)
 	{
-		if(m_stateMachine.m_currentState == m_stateIdle || world != m_world || level != m_level)
+		if(m_stateMachine.m_currentState == m_stateIdle || world != m_world || level != m_level ||
+		   GameEngine.m_stateMachine.m_currentState != GameEngine.m_stateDesignMode)
 		{
 			return;
 		}

@@ -263,6 +263,28 @@ public class TutorialTests : GameTest
 		Assert.Same(GameEngine.m_controllerSystem.m_stateSelectOperation, controllerState);
 	}
 
+	/// <summary>
+	/// The settings' quit prompt answered No keeps the settings up: the tutorial's step brings the
+	/// design menu back only when the settings close.
+	/// </summary>
+	[Fact]
+	public void theDesignMenuStaysUnderTheSettingsUntilTheyClose()
+	{
+		startFirstLevel();
+		click("PromptTutorialInstructionGUI", "PromptTutorialButtonEvents.OnClickYes");
+		tapCell(2, 2);
+		click("PromptTutorialResponseGUI", "PromptTutorialButtonEvents.OnClickYes");
+		click("MenuGUI", "MenuButtonEvents.OnClickSetting");
+		click("SettingGUI", "SettingButtonEvents.OnClickQuit");
+		click("PromptQuitGUI", "PromptQuitButtonEvents.OnClickNo");
+		Assert.Same(GameEngine.m_stateSetting, current);
+		Assert.False(playButtonShown);
+
+		click("SettingGUI", "SettingButtonEvents.OnClickClose");
+		Assert.Same(GameEngine.m_tutorialSystem.m_stateSelectPart, tutorialStep);
+		Assert.True(playButtonShown);
+	}
+
 	[Fact]
 	public void notSavingClearsTheChangesAndTheResultShows()
 	{
