@@ -59,11 +59,14 @@ public class NarratorSystem
 	}
 
 	/// <summary>
-	/// Hides the character with its bubbles; the GUI stays for the next showNarratorAt.
+	/// Hides the character with its bubbles; the GUI stays for the next showNarratorAt, whose
+	/// screen shows the bubble it needs.
 	/// </summary>
 	public void hideNarrator()
 	{
 		m_gui.hideGUI();
+		m_gui.hideDialogSmall();
+		m_gui.hideDialogBig();
 	}
 
 	// --------------------------------------------------------------------------

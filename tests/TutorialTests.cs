@@ -23,12 +23,13 @@ public class TutorialTests : GameTest
 	}
 
 	/// <summary>
-	/// From level selection: the first level's island, its instruction's Play, the fly-in.
+	/// From level selection: the first level's island (or the given level's), its instruction's
+	/// Play, the fly-in.
 	/// </summary>
-	void playFirstLevel()
+	void playFirstLevel(int level = 0)
 	{
 		WorldLevelSystem worlds = GameEngine.m_worldLevelSystem;
-		GameObject island = worlds.m_islandObjects.Find(o => worlds.getSelectionIndexByObject(o) == 0);
+		GameObject island = worlds.m_islandObjects.Find(o => worlds.getSelectionIndexByObject(o) == level);
 		Vector3 p = GameEngine.m_CameraMain.WorldToScreenPoint(island.transform.position);
 		Host.tap(p.x, p.y);
 		click("MissionInstructionGUI", "MissionInstructionButtonEvents.OnClickPlay");
@@ -152,6 +153,33 @@ public class TutorialTests : GameTest
 		click("NarratorGUI", "NarratorButtonEvents.OnClickYes");
 		Assert.Equal(line, narratorText);
 		Assert.Contains(GameEngine.m_narratorSystem.m_moodType, new[] { 500, 600 });
+	}
+
+	/// <summary>
+	/// The world's reward speaks in the big bubble; the next level's result has only its own line.
+	/// </summary>
+	[Fact]
+	public void theRewardsBubbleDoesNotComeBackAtTheNextResult()
+	{
+		GameEngine.m_bSkipTutorial = true;
+		startToLevelSelection();
+		WorldLevelSystem worlds = GameEngine.m_worldLevelSystem;
+		for(int i = 1; i < worlds.m_worldLevels[2].m_bMissionsCompleted.Count; i++)
+		{
+			worlds.m_worldLevels[2].m_bMissionsCompleted[i] = true;
+		}
+		playFirstLevel();
+		runAndRescueEveryone();
+		runUntil(GameEngine.m_stateReward);
+		Transform dialogBig = GameEngine.m_narratorSystem.m_gui.m_dialogBig;
+		Assert.True(dialogBig.GetComponent<Image>().enabled);
+
+		runUntil(GameEngine.m_stateLevelSelection);
+		playFirstLevel(1);
+		runAndRescueEveryone();
+		runUntil(GameEngine.m_stateLevelCompletedShowResult);
+		Assert.False(dialogBig.GetComponent<Image>().enabled);
+		Assert.True(GameEngine.m_narratorSystem.m_gui.m_dialogSmall.GetComponent<Image>().enabled);
 	}
 
 	// --------------------------------------------------------------------------
