@@ -260,6 +260,16 @@ public class TutorialSystem
 			GameEngine.m_narratorSystem.m_gui.destroyGUI();
 		}
 
+		// Design mode entered again under a step from the part selection on (a stopped run, the quit
+		// prompt's No) leaves the menu down while a tutorial runs; those steps have it up.
+		if((m_stateMachine.m_currentState == m_stateSelectPart || m_stateMachine.m_currentState == m_stateController) &&
+		   GameEngine.m_stateMachine.m_currentState == GameEngine.m_stateDesignMode &&
+		   GameEngine.m_designerSystem.m_stateMachine.m_currentState == GameEngine.m_designerSystem.m_stateIdle &&
+		   !GameEngine.m_menuGUISystem.m_bDesignMenuVisible)
+		{
+			GameEngine.m_menuGUISystem.showMenuForDesignerState();
+		}
+
 		m_stateMachine.exec(null);
 	}
 }

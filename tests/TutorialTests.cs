@@ -292,6 +292,30 @@ public class TutorialTests : GameTest
 	}
 
 	/// <summary>
+	/// A run stopped during the tutorial's part selection brings design mode back with its menu, so
+	/// the step can still be done.
+	/// </summary>
+	[Fact]
+	public void aStoppedRunInTheTutorialGivesTheMenuBack()
+	{
+		startFirstLevel();
+		click("PromptTutorialInstructionGUI", "PromptTutorialButtonEvents.OnClickYes");
+		tapCell(2, 2);
+		click("PromptTutorialResponseGUI", "PromptTutorialButtonEvents.OnClickYes");
+		click("MenuGUI", "MenuButtonEvents.OnClickPlay");
+		frames(2);
+		click("MenuGUI", "MenuButtonEvents.OnClickStop");
+		runUntil(GameEngine.m_stateDesignMode);
+		frames(1);
+		Assert.True(playButtonShown);
+
+		click("MenuGUI", "MenuButtonEvents.OnClickController");
+		frames(1);
+		tapCell(1, 0);
+		Assert.Same(GameEngine.m_tutorialSystem.m_stateController, tutorialStep);
+	}
+
+	/// <summary>
 	/// The settings' quit prompt answered No keeps the settings up: the tutorial's step brings the
 	/// design menu back only when the settings close.
 	/// </summary>
