@@ -152,11 +152,12 @@ public class TutorialSystem
 
 	/// <summary>
 	/// Back from the quit prompt or the settings: design mode was entered again, so the current
-	/// step puts its prompts and menus up again.
+	/// step puts its prompts and menus up again (not while the settings stay open).
 	/// </summary>
 	public void triggerSettingReturnEvent(int world, int level)
 	{
-		if(m_stateMachine.m_currentState == m_stateIdle || world != m_world || level != m_level)
+		if(m_stateMachine.m_currentState == m_stateIdle || world != m_world || level != m_level ||
+		   GameEngine.m_stateMachine.m_currentState != GameEngine.m_stateDesignMode)
 		{
 			return;
 		}
@@ -257,6 +258,16 @@ public class TutorialSystem
 		{
 			m_stateMachine.changeState(m_stateIdle, null);
 			GameEngine.m_narratorSystem.m_gui.destroyGUI();
+		}
+
+		// Design mode entered again under a step from the part selection on (a stopped run, the quit
+		// prompt's No) leaves the menu down while a tutorial runs; those steps have it up.
+		if((m_stateMachine.m_currentState == m_stateSelectPart || m_stateMachine.m_currentState == m_stateController) &&
+		   GameEngine.m_stateMachine.m_currentState == GameEngine.m_stateDesignMode &&
+		   GameEngine.m_designerSystem.m_stateMachine.m_currentState == GameEngine.m_designerSystem.m_stateIdle &&
+		   !GameEngine.m_menuGUISystem.m_bDesignMenuVisible)
+		{
+			GameEngine.m_menuGUISystem.showMenuForDesignerState();
 		}
 
 		m_stateMachine.exec(null);

@@ -23,12 +23,13 @@ public class TutorialTests : GameTest
 	}
 
 	/// <summary>
-	/// From level selection: the first level's island, its instruction's Play, the fly-in.
+	/// From level selection: the first level's island (or the given level's), its instruction's
+	/// Play, the fly-in.
 	/// </summary>
-	void playFirstLevel()
+	void playFirstLevel(int level = 0)
 	{
 		WorldLevelSystem worlds = GameEngine.m_worldLevelSystem;
-		GameObject island = worlds.m_islandObjects.Find(o => worlds.getSelectionIndexByObject(o) == 0);
+		GameObject island = worlds.m_islandObjects.Find(o => worlds.getSelectionIndexByObject(o) == level);
 		Vector3 p = GameEngine.m_CameraMain.WorldToScreenPoint(island.transform.position);
 		Host.tap(p.x, p.y);
 		click("MissionInstructionGUI", "MissionInstructionButtonEvents.OnClickPlay");
@@ -154,6 +155,33 @@ public class TutorialTests : GameTest
 		Assert.Contains(GameEngine.m_narratorSystem.m_moodType, new[] { 500, 600 });
 	}
 
+	/// <summary>
+	/// The world's reward speaks in the big bubble; the next level's result has only its own line.
+	/// </summary>
+	[Fact]
+	public void theRewardsBubbleDoesNotComeBackAtTheNextResult()
+	{
+		GameEngine.m_bSkipTutorial = true;
+		startToLevelSelection();
+		WorldLevelSystem worlds = GameEngine.m_worldLevelSystem;
+		for(int i = 1; i < worlds.m_worldLevels[2].m_bMissionsCompleted.Count; i++)
+		{
+			worlds.m_worldLevels[2].m_bMissionsCompleted[i] = true;
+		}
+		playFirstLevel();
+		runAndRescueEveryone();
+		runUntil(GameEngine.m_stateReward);
+		Transform dialogBig = GameEngine.m_narratorSystem.m_gui.m_dialogBig;
+		Assert.True(dialogBig.GetComponent<Image>().enabled);
+
+		runUntil(GameEngine.m_stateLevelSelection);
+		playFirstLevel(1);
+		runAndRescueEveryone();
+		runUntil(GameEngine.m_stateLevelCompletedShowResult);
+		Assert.False(dialogBig.GetComponent<Image>().enabled);
+		Assert.True(GameEngine.m_narratorSystem.m_gui.m_dialogSmall.GetComponent<Image>().enabled);
+	}
+
 	// --------------------------------------------------------------------------
 	// 3. the item demo
 
@@ -261,6 +289,52 @@ public class TutorialTests : GameTest
 		frames(1);
 		tapCell(3, 0);
 		Assert.Same(GameEngine.m_controllerSystem.m_stateSelectOperation, controllerState);
+	}
+
+	/// <summary>
+	/// A run stopped during the tutorial's part selection brings design mode back with its menu, so
+	/// the step can still be done.
+	/// </summary>
+	[Fact]
+	public void aStoppedRunInTheTutorialGivesTheMenuBack()
+	{
+		startFirstLevel();
+		click("PromptTutorialInstructionGUI", "PromptTutorialButtonEvents.OnClickYes");
+		tapCell(2, 2);
+		click("PromptTutorialResponseGUI", "PromptTutorialButtonEvents.OnClickYes");
+		click("MenuGUI", "MenuButtonEvents.OnClickPlay");
+		frames(2);
+		click("MenuGUI", "MenuButtonEvents.OnClickStop");
+		runUntil(GameEngine.m_stateDesignMode);
+		frames(1);
+		Assert.True(playButtonShown);
+
+		click("MenuGUI", "MenuButtonEvents.OnClickController");
+		frames(1);
+		tapCell(1, 0);
+		Assert.Same(GameEngine.m_tutorialSystem.m_stateController, tutorialStep);
+	}
+
+	/// <summary>
+	/// The settings' quit prompt answered No keeps the settings up: the tutorial's step brings the
+	/// design menu back only when the settings close.
+	/// </summary>
+	[Fact]
+	public void theDesignMenuStaysUnderTheSettingsUntilTheyClose()
+	{
+		startFirstLevel();
+		click("PromptTutorialInstructionGUI", "PromptTutorialButtonEvents.OnClickYes");
+		tapCell(2, 2);
+		click("PromptTutorialResponseGUI", "PromptTutorialButtonEvents.OnClickYes");
+		click("MenuGUI", "MenuButtonEvents.OnClickSetting");
+		click("SettingGUI", "SettingButtonEvents.OnClickQuit");
+		click("PromptQuitGUI", "PromptQuitButtonEvents.OnClickNo");
+		Assert.Same(GameEngine.m_stateSetting, current);
+		Assert.False(playButtonShown);
+
+		click("SettingGUI", "SettingButtonEvents.OnClickClose");
+		Assert.Same(GameEngine.m_tutorialSystem.m_stateSelectPart, tutorialStep);
+		Assert.True(playButtonShown);
 	}
 
 	[Fact]
