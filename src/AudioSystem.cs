@@ -85,7 +85,6 @@ public class AudioSystem
 	public void playRotateComponent() { playClip(m_audioRotateComponent); }
 	public void playUndo() { playClip(m_audioUndo); }
 
-	public void playWorldLevelSelection() { playClip(m_audioWorldLevelSelection); }
 	public void playItemSlideDisplay() { playClip(m_audioItemSlideDisplay); }
 	public void playCameraTracking() { playClip(m_audioCameraTracking); }
 
