@@ -1252,8 +1252,8 @@ GameEngine.m_stateMachine.changeState(GameEngine.m_stateReward, null);
 
 public static void state_racing_show_result_exit(UnityEngine.Object buffer)
 {
-// retain racing component time if not heading to next world
-if(GameEngine.m_stateMachine.m_currentState != GameEngine.m_stateReward)
+// retain racing component time if heading to next world, or to the saving reminder that enters this state again
+if(GameEngine.m_stateMachine.m_currentState != GameEngine.m_stateReward && GameEngine.m_stateMachine.m_currentState != GameEngine.m_stateSavingReminder)
 GameEngine.destroyRacingSystem();
 
 

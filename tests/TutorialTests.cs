@@ -337,6 +337,39 @@ public class TutorialTests : GameTest
 		Assert.True(playButtonShown);
 	}
 
+	/// <summary>
+	/// A race replayed with a changed machine: after the reminder, the racing result's Next goes on.
+	/// </summary>
+	[Fact]
+	public void theReminderBeforeARaceResultKeepsItsNextWorking()
+	{
+		GameEngine.m_bSkipTutorial = true;
+		startToLevelSelection();
+		while(GameEngine.m_worldLevelSystem.m_currentWorld < 11)
+		{
+			click("LevelSelectionGUI", "LevelSelectionButtonEvents.OnClickNextWorld");
+		}
+		GameEngine.m_playerSystem.addMoney(1500);
+		click("LevelSelectionGUI", "LevelSelectionButtonEvents.OnClickBuyTicket");
+		GameEngine.m_worldLevelSystem.m_worldLevels[11].m_bRewardClaimed = true;
+		GameEngine.m_playerSystem.addItem(5300);
+		frames(1);
+		playFirstLevel();
+		tapCell(1, 3);
+		click("MenuGUI", "MenuButtonEvents.OnClickPlay");
+		runUntil(GameEngine.m_stateRacing, 300);
+		GameObject rescuePoint = Object.FindObjectOfType<RescuePointCollider>().gameObject;
+		foreach(PhysicsObject person in GameEngine.m_worldLevelSystem.m_worldLevels[11].m_currentObjects.ToArray())
+		{
+			EngineLoop.sendMessage(rescuePoint, "OnTriggerEnter", person.GetComponentInChildren<Collider>());
+		}
+		runUntil(GameEngine.m_stateSavingReminder, 100);
+		click("PromptSavingReminderGUI", "SavingReminderButtonEvents.OnClickNo");
+		Assert.Same(GameEngine.m_stateRacingShowResult, current);
+		click("MissionCompleteGUI", "MissionCompleteButtonEvents.OnClickNext");
+		Assert.Same(GameEngine.m_stateShowUnlockedMapItemState, current);
+	}
+
 	[Fact]
 	public void notSavingClearsTheChangesAndTheResultShows()
 	{
