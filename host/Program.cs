@@ -36,14 +36,23 @@ public static class Host
 
 	/// <summary>
 	/// Loads the scene: the object "GameEngine" with GameEngine and the components beside it, and
-	/// the game components that the scene's controller panel carries (its two joystick knobs).
+	/// the game components that the scene's controller panel carries (its two joystick knobs, and
+	/// the tag of its buttons' colliders).
 	/// </summary>
 	public static void start()
 	{
 		m_lastState = null;
 		Transform controllerPanel = GameObject.Find("ControllerGUI").transform.FindChild("ControllerPanel");
-		controllerPanel.FindChild("ControllerJoystickKnob_Left").gameObject.AddComponent<ControllerJoystickEvent>();
-		controllerPanel.FindChild("ControllerJoystickKnob_Right").gameObject.AddComponent<ControllerJoystickEvent>();
+		foreach(string knob in new[] { "ControllerJoystickKnob_Left", "ControllerJoystickKnob_Right" })
+		{
+			controllerPanel.FindChild(knob).gameObject.AddComponent<ControllerJoystickEvent>();
+			controllerPanel.FindChild(knob).gameObject.AddComponent<ControllerJoystickCollider>();
+		}
+		// the buttons' colliders, which a knob in joystick mode touches
+		for(int i = 0; i < 8; i++)
+		{
+			controllerPanel.FindChild("ControllerBtn" + i).gameObject.tag = "ControllerButtonCollider";
+		}
 
 		GameObject gameEngine = new GameObject("GameEngine");
 		gameEngine.SetActive(false);

@@ -54,6 +54,30 @@ public class SimulationTests : GameTest
 	}
 
 	[Fact]
+	public void inJoystickModeTheKnobOnAButtonDrivesItsPartUntilLetGo()
+	{
+		toDesignMode();
+		build(2, 4, 5300);
+		bind(2, 4, 0, "ControllerBtn3");
+		click("MenuGUI", "MenuButtonEvents.OnClickPlay");
+		frames(2);
+		click("ControllerGUI", "ControllerButtonEvents.OnClickMode");
+		GameObject knob = Host.findObject("ControllerJoystickKnob_Left");
+		Assert.True(knob.activeInHierarchy);
+		ConfigurableJoint drive = GameEngine.m_designerSystem.findComponentAt(2, 4).transform.FindChild("wheel").GetComponent<ConfigurableJoint>();
+
+		// the knob dragged onto the button: the engine reports the knob's collider touching it
+		click("ControllerJoystickKnob_Left", "ControllerJoystickEvent.OnJoystickDownControllerEvent");
+		EngineLoop.sendMessage(knob, "OnTriggerEnter", Host.findObject("ControllerBtn3").GetComponent<BoxCollider>());
+		frames(1);
+		Assert.Equal(new Vector3(20.0f, 0.0f, 0.0f), drive.targetAngularVelocity);
+
+		click("ControllerJoystickKnob_Left", "ControllerJoystickEvent.OnJoystickUpControllerEvent");
+		frames(3);
+		Assert.Equal(JointDriveMode.None, drive.angularXDrive.mode);
+	}
+
+	[Fact]
 	public void thePersonReachingTheRescuePointCompletesTheLevel()
 	{
 		toDesignMode();
