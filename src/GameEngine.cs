@@ -67,7 +67,7 @@ public class GameEngine : MonoBehaviour
 
 	public enum PLATFORM_TYPES
 	{
-		PLATFORM_REACH_MONSTER_CENTER = 7000
+		PLATFORM_REACH_MONSTER_CENTER = 9000
 	}
 
 	// The weather ids follow EnvironmentSystem's (rain is its 300); the two night ids are new and

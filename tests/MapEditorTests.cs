@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.UI;
 using Xunit;
@@ -208,6 +209,23 @@ public class MapEditorTests : GameTest
 
 	// --------------------------------------------------------------------------
 	// rules
+
+	/// <summary>
+	/// Every platform type of the levels' data is one that the editor's platform list preloads: a
+	/// finished level unlocks its platforms there, and the unlocked-items screen scales their
+	/// preloaded prefabs.
+	/// </summary>
+	[Fact]
+	public void everyPlatformOfTheLevelsIsPreloadedByTheEditor()
+	{
+		foreach(LevelSystem world in worlds.m_worldLevels)
+		{
+			foreach(List<int> platforms in world.m_platformTypes)
+			{
+				Assert.All(platforms, type => Assert.Contains(type, editor.m_itemSelectionSystem.m_preload_primaryTypes));
+			}
+		}
+	}
 
 	/// <summary>
 	/// A saved map changes only its own island: after a restart, island 1, with nothing saved,
