@@ -124,8 +124,8 @@ public class GameEngine : MonoBehaviour
 	public static bool m_bAudioEffect = true;
 	// the run's camera follows the tracked part until the Track button turns it off
 	public static bool m_bCameraTracking = true;
-	public static bool m_bRadarTracking = false;
-	public static bool m_bChestTracking = false;
+	public static bool m_bRadarTracking = true;
+	public static bool m_bChestTracking = true;
 	public static bool m_bControllerView = false;
 	public static bool m_bSkipTutorial = false;
 	public static bool m_bEmailSubscribed = false;

@@ -328,7 +328,6 @@ public class ShopTests : GameTest
 	public void theChestRadarPointsAtTheNearestChestAndTheMachinePicksItUp()
 	{
 		startToDesignMode();
-		GameEngine.m_bChestTracking = true;
 		// a still camera, so the arrow is read from where it was set
 		GameEngine.m_bCameraTracking = false;
 		click("MenuGUI", "MenuButtonEvents.OnClickPlay");
@@ -350,7 +349,6 @@ public class ShopTests : GameTest
 		Assert.DoesNotContain(chest, GameEngine.m_worldLevelSystem.m_platformObjects);
 
 		// statics outlive the test
-		GameEngine.m_bChestTracking = false;
 		GameEngine.m_bCameraTracking = true;
 	}
 }

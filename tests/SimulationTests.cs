@@ -96,6 +96,21 @@ public class SimulationTests : GameTest
 	}
 
 	[Fact]
+	public void inARunTheRadarPointsAtThePersonFarFromTheCamera()
+	{
+		toDesignMode();
+		build(2, 4, 5300);
+		click("MenuGUI", "MenuButtonEvents.OnClickPlay");
+		frames(30);
+
+		GameObject radar = GameEngine.m_radarSystem.m_radarGUISystem.m_prefabGUI;
+		Vector3 toPerson = levelPeople()[0].transform.position - GameEngine.m_CameraMain.transform.position;
+		Assert.True(new Vector2(toPerson.x, toPerson.y).magnitude > 5.0f);
+		Assert.True(radar.GetComponent<Canvas>().enabled);
+		Assert.Equal(0.0f, Mathf.DeltaAngle(Mathf.Atan2(toPerson.y, toPerson.x) * Mathf.Rad2Deg, radar.transform.rotation.eulerAngles.z), 1);
+	}
+
+	[Fact]
 	public void stoppingTheRunRemovesWhatItMadeAndRebuildsTheMachine()
 	{
 		toDesignMode();
