@@ -65,11 +65,12 @@ public static class Host
 
 	// --------------------------------------------------------------------------
 
-	static readonly string[] m_commands = { "frames", "tap", "click", "state" };
+	static readonly string[] m_commands = { "frames", "tap", "click", "trigger", "collide", "state" };
 
 	/// <summary>
 	/// Runs the commands of one line in turn: frames N, tap X Y, click OBJECT Component.Method
-	/// [ARG], state. A click's ARG is the word after the handler unless that word is a command.
+	/// [ARG], trigger OBJECT OTHER, collide OBJECT OTHER, state. A click's ARG is the word after the
+	/// handler unless that word is a command.
 	/// </summary>
 	public static void run(string line)
 	{
@@ -94,6 +95,11 @@ public static class Host
 					bool hasArgument = i + 3 < words.Length && !m_commands.Contains(words[i + 3]);
 					click(words[i + 1], words[i + 2], hasArgument ? words[i + 3] : null);
 					i += hasArgument ? 4 : 3;
+					break;
+				case "trigger":
+				case "collide":
+					contact(command, words[i + 1], words[i + 2]);
+					i += 3;
 					break;
 				case "state":
 					Console.WriteLine(describeState());
@@ -179,6 +185,40 @@ public static class Host
 
 		object[] arguments = method.GetParameters().Select(p => Convert.ChangeType(argument, p.ParameterType, CultureInfo.InvariantCulture)).ToArray();
 		method.Invoke(component, arguments);
+		reportStateChange();
+	}
+
+	// --------------------------------------------------------------------------
+
+	/// <summary>
+	/// What the engine's physics reports when OTHER enters OBJECT's trigger ("trigger") or hits
+	/// OBJECT ("collide"): OBJECT's behaviours get OnTriggerEnter with OTHER's collider, or
+	/// OnCollisionEnter with a Collision whose collider is OTHER's. Every active object named OTHER
+	/// is delivered in turn.
+	/// </summary>
+	public static void contact(string kind, string objectName, string otherName)
+	{
+		GameObject target = findObject(objectName);
+		GameObject[] others = UnityEngine.Object.FindObjectsOfType<GameObject>()
+			.Where(o => o.activeInHierarchy && (o.name == otherName || o.name == otherName + "(Clone)")).ToArray();
+		if(target == null || others.Length == 0)
+		{
+			Console.WriteLine(kind + ": no object " + (target == null ? objectName : otherName));
+			return;
+		}
+
+		foreach(GameObject other in others)
+		{
+			Collider collider = other.GetComponentInChildren<Collider>();
+			if(kind == "trigger")
+			{
+				EngineLoop.sendMessage(target, "OnTriggerEnter", collider);
+			}
+			else
+			{
+				EngineLoop.sendMessage(target, "OnCollisionEnter", new Collision(collider, Vector3.zero));
+			}
+		}
 		reportStateChange();
 	}
 
