@@ -77,17 +77,10 @@ public class MapEditorStateMachine
 
 	public static void state_rotate_exec(UnityEngine.Object buffer)
 	{
-		MapEditorSystem mapEditor = GameEngine.m_mapEditorSystem;
-		mapEditor.m_itemSelectionSystem.Update();
-
-		Vector3 position;
-		if(mapEditor.getTouchedMapPosition(out position))
+		GameObject obj = updateAndFindTouchedMapObject();
+		if(obj != null)
 		{
-			GameObject obj = mapEditor.findMapObjectAt(position);
-			if(obj != null)
-			{
-				mapEditor.rotateMapObject(obj);
-			}
+			GameEngine.m_mapEditorSystem.rotateMapObject(obj);
 		}
 	}
 
@@ -105,23 +98,31 @@ public class MapEditorStateMachine
 
 	public static void state_delete_exec(UnityEngine.Object buffer)
 	{
-		MapEditorSystem mapEditor = GameEngine.m_mapEditorSystem;
-		mapEditor.m_itemSelectionSystem.Update();
-
-		Vector3 position;
-		if(mapEditor.getTouchedMapPosition(out position))
+		GameObject obj = updateAndFindTouchedMapObject();
+		if(obj != null)
 		{
-			GameObject obj = mapEditor.findMapObjectAt(position);
-			if(obj != null)
-			{
-				mapEditor.removeMapObject(obj);
-			}
+			GameEngine.m_mapEditorSystem.removeMapObject(obj);
 		}
 	}
 
 	public static void state_delete_exit(UnityEngine.Object buffer)
 	{
 		GameEngine.m_mapEditorSystem.m_GUI.resetButtonDisplayInactive();
+	}
+
+	// --------------------------------------------------------------------------
+
+	/// <summary>
+	/// The rotate and delete tools' frame: the item list slides, and a tap on the map gives the
+	/// piece under it (null for no tap or an empty cell).
+	/// </summary>
+	private static GameObject updateAndFindTouchedMapObject()
+	{
+		MapEditorSystem mapEditor = GameEngine.m_mapEditorSystem;
+		mapEditor.m_itemSelectionSystem.Update();
+
+		Vector3 position;
+		return mapEditor.getTouchedMapPosition(out position) ? mapEditor.findMapObjectAt(position) : null;
 	}
 
 	// --------------------------------------------------------------------------
