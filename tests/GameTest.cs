@@ -98,6 +98,25 @@ public abstract class GameTest : IDisposable
 		runUntil(GameEngine.m_stateLevelSelection);
 	}
 
+	/// <summary>
+	/// From a new start to design mode on world 2's first level, its tutorial skipped (the machine
+	/// it builds stays on the grid).
+	/// </summary>
+	protected void startToDesignMode()
+	{
+		startToLevelSelection();
+		Vector3 island = GameEngine.m_CameraMain.WorldToScreenPoint(GameEngine.m_worldLevelSystem.m_islandObjects[0].transform.position);
+		Host.tap(island.x, island.y);
+		runUntil(GameEngine.m_stateLevelInstruction);
+		click("MissionInstructionGUI", "MissionInstructionButtonEvents.OnClickPlay");
+		frames(2);
+		// a tap skips the camera transition
+		Host.tap(640, 360);
+		runUntil(GameEngine.m_stateDesignMode);
+		click("PromptTutorialSkipGUI", "PromptTutorialSkipButtonEvents.OnClickYes");
+		frames(2);
+	}
+
 	public void Dispose()
 	{
 		Assert.Empty(EngineLoop.errors);

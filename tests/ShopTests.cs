@@ -13,27 +13,6 @@ public class ShopTests : GameTest
 	// helpers
 
 	/// <summary>
-	/// From the start to design mode on world 2's first level, its tutorial skipped (the machine it
-	/// builds stays on the grid).
-	/// </summary>
-	void startToDesignMode()
-	{
-		// statics outlive restart(); on a new start the tutorial is not skipped yet
-		GameEngine.m_bSkipTutorial = false;
-		startToLevelSelection();
-		Vector3 island = GameEngine.m_CameraMain.WorldToScreenPoint(GameEngine.m_worldLevelSystem.m_islandObjects[0].transform.position);
-		Host.tap(island.x, island.y);
-		runUntil(GameEngine.m_stateLevelInstruction);
-		click("MissionInstructionGUI", "MissionInstructionButtonEvents.OnClickPlay");
-		frames(2);
-		// a tap skips the camera transition
-		Host.tap(640, 360);
-		runUntil(GameEngine.m_stateDesignMode);
-		click("PromptTutorialSkipGUI", "PromptTutorialSkipButtonEvents.OnClickYes");
-		frames(2);
-	}
-
-	/// <summary>
 	/// Taps slot `index` of a carousel (counted from its first item) and lets the row settle.
 	/// </summary>
 	void tapCarouselItem(SlideableSelectionSystem carousel, int index)

@@ -15,7 +15,7 @@ public class SimulationTests : GameTest
 	[Fact]
 	public void playRunsTheMachineStepsItsPartsAndTheCameraFollowsIt()
 	{
-		toDesignMode();
+		startToDesignMode();
 		build(2, 4, 5300);
 		PhysicsHuman person = (PhysicsHuman)levelPeople()[0];
 		frames(5);
@@ -36,7 +36,7 @@ public class SimulationTests : GameTest
 	[Fact]
 	public void aHeldControllerButtonDrivesTheWheelBoundToIt()
 	{
-		toDesignMode();
+		startToDesignMode();
 		build(2, 4, 5300);
 		bindByTaps(2, 4, "ControllerBtn3");
 		click("MenuGUI", "MenuButtonEvents.OnClickPlay");
@@ -56,7 +56,7 @@ public class SimulationTests : GameTest
 	[Fact]
 	public void inJoystickModeTheKnobOnAButtonDrivesItsPartUntilLetGo()
 	{
-		toDesignMode();
+		startToDesignMode();
 		build(2, 4, 5300);
 		bind(2, 4, 0, "ControllerBtn3");
 		click("MenuGUI", "MenuButtonEvents.OnClickPlay");
@@ -80,7 +80,7 @@ public class SimulationTests : GameTest
 	[Fact]
 	public void thePersonReachingTheRescuePointCompletesTheLevel()
 	{
-		toDesignMode();
+		startToDesignMode();
 		int rescued = GameEngine.m_playerSystem.m_rescued;
 		click("MenuGUI", "MenuButtonEvents.OnClickPlay");
 		frames(2);
@@ -98,7 +98,7 @@ public class SimulationTests : GameTest
 	[Fact]
 	public void inARunTheRadarPointsAtThePersonFarFromTheCamera()
 	{
-		toDesignMode();
+		startToDesignMode();
 		build(2, 4, 5300);
 		click("MenuGUI", "MenuButtonEvents.OnClickPlay");
 		frames(30);
@@ -113,7 +113,7 @@ public class SimulationTests : GameTest
 	[Fact]
 	public void stoppingTheRunRemovesWhatItMadeAndRebuildsTheMachine()
 	{
-		toDesignMode();
+		startToDesignMode();
 		build(2, 4, 7200);
 		build(3, 4, 5500);
 		bind(2, 4, 0, "ControllerBtn0");
@@ -145,7 +145,7 @@ public class SimulationTests : GameTest
 	[Fact]
 	public void aShotOfACompletedRunIsGoneInTheNextLevel()
 	{
-		toDesignMode();
+		startToDesignMode();
 		build(2, 4, 7200);
 		bind(2, 4, 0, "ControllerBtn0");
 		click("MenuGUI", "MenuButtonEvents.OnClickPlay");
@@ -169,7 +169,7 @@ public class SimulationTests : GameTest
 	[Fact]
 	public void eachPartActsOnItsButtonAndStopsWhatStopsOnRelease()
 	{
-		toDesignMode();
+		startToDesignMode();
 		build(0, 4, 5300);
 		build(1, 4, 5200);
 		build(2, 4, 7200);
@@ -235,7 +235,7 @@ public class SimulationTests : GameTest
 	[Fact]
 	public void onlyAPersonOfTheLevelIsCountedAndOnlyDuringTheRun()
 	{
-		toDesignMode();
+		startToDesignMode();
 		build(2, 4, 5300);
 		int rescued = GameEngine.m_playerSystem.m_rescued;
 		PhysicsObject person = levelPeople()[0];
@@ -256,25 +256,6 @@ public class SimulationTests : GameTest
 
 	// ==========================================================================
 	// Helpers
-
-	/// <summary>
-	/// From a new start to design mode on the first level of world 2, its tutorial skipped.
-	/// </summary>
-	private void toDesignMode()
-	{
-		startToLevelSelection();
-		Vector3 island = GameEngine.m_CameraMain.WorldToScreenPoint(GameEngine.m_worldLevelSystem.m_islandObjects[0].transform.position);
-		Host.tap(island.x, island.y);
-		runUntil(GameEngine.m_stateLevelInstruction);
-		click("MissionInstructionGUI", "MissionInstructionButtonEvents.OnClickPlay");
-		frames(2);
-		Host.tap(10, 700);
-		runUntil(GameEngine.m_stateDesignMode);
-		if(Host.findObject("PromptTutorialSkipGUI") != null)
-		{
-			click("PromptTutorialSkipGUI", "PromptTutorialSkipButtonEvents.OnClickYes");
-		}
-	}
 
 	/// <summary>
 	/// A part on the cell, as the designer builds a loaded machine (a new player owns no parts to
