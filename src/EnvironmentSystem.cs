@@ -243,6 +243,7 @@ public class EnvironmentSystem
 		m_transitionTimer = m_transitionDuration;
 
 		changeEnvironment(ENVIRONMENT_SUNNY);
+		setTargetEnvironment(ENVIRONMENT_IONOSPHERE);
 		// m_current_weather is still 0 here, so no particle object is destroyed on the first call.
 		changeWeather(ENVIRONMENT_SUNNY);
 	}
@@ -364,9 +365,9 @@ public class EnvironmentSystem
 	}
 
 	public void destroyAllAnimals() {
-		// Destroy receives the PhysicsObject component, not its GameObject.
+		// Destroy receives the GameObject that owns each PhysicsObject component.
 		for (int i = 0; i < m_animalObjects.Count; i ++) {
-			GameObject.Destroy(m_animalObjects[i]);
+			GameObject.Destroy(m_animalObjects[i].gameObject);
 		}
 		m_animalObjects.Clear();
 	}
@@ -387,8 +388,7 @@ public class EnvironmentSystem
 	
 	public void UpdateAnimals() {
 	
-		// Wrap positions are computed into a local copy only; the transform is never written back
-		// here.
+		// Wrap positions are computed into a local copy and then written back to the transform.
 		for (int i = 0; i < m_animalObjects.Count; i ++) {
 		
 			Vector3 objectPos = m_animalObjects[i].transform.position;
@@ -406,6 +406,7 @@ public class EnvironmentSystem
 			if (objectPos.y > EnvironmentSystem.BOUNDING_BOX_MAXY) {
 				objectPos = new Vector3(objectPos.x,0.0f,objectPos.z);
 			}
+			m_animalObjects[i].transform.position = objectPos;
 		}
 		
 	}
