@@ -60,17 +60,19 @@ public class PhysicsMineBullet : PhysicsHastyRopeEndEffector
     //***********************************************************
     public virtual void activateTriggerCollider()
     {
-        // Every collider within 12 units is tested; many colliders on one root each push that
-        // root's body again.
+        // Every collider within 12 units is tested; each root's body is pushed only once, however
+        // many of its colliders are in range.
         Collider[] triggerColliders = Physics.OverlapSphere(this.transform.position, m_explosionRadius);
 
         string rootTag = string.Empty;
+        System.Collections.Generic.HashSet<Transform> pushedRoots = new System.Collections.Generic.HashSet<Transform>();
         for (int k = 0; k < triggerColliders.Length; k++)
         {
             rootTag = triggerColliders[k].transform.root.tag;
 
             // Only objects whose root has one of these tags are pushed.
-            if (rootTag == "PlatformCollider" || rootTag == "Player" || rootTag == "CollectibleCollider")
+            if ((rootTag == "PlatformCollider" || rootTag == "Player" || rootTag == "CollectibleCollider")
+                && pushedRoots.Add(triggerColliders[k].transform.root))
             {
                 applyExplosionTo(triggerColliders[k].gameObject);
             }
