@@ -399,10 +399,11 @@ public class QuestSystem
 
 	public static void openQuestInfo(int questIndex)
 	{
-		// generateRewards appends to m_itemList without clearing it, so any earlier entries
-		// remain.
+		// generateRewards appends to m_itemList without clearing it, so the list is cleared
+		// first.
 		m_selectedQuestIndex = questIndex;
 		
+		m_selectionSystem.m_itemList.Clear();
 		generateRewards(questIndex);
 		m_stateMachine.changeState(m_stateReward, null);
 		GameEngine.m_audioSystem.playButtonClick();
