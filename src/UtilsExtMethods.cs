@@ -241,8 +241,8 @@ public static class UtilsExtMethods
 			return null;
 		}
 		
-		// Integer division drops the remainder: 10 bytes in 3 parts gives three parts of 3 and the
-		// last byte is lost.
+		// Integer division leaves a remainder: 10 bytes in 3 parts gives parts of 3, 3 and 4, the
+		// last part taking the leftover bytes.
 		int partition = (int) (data.Length/nFragments);
 		int prevIndex = 0;
 		for(int i=0;i<nFragments;i++)
@@ -253,6 +253,10 @@ public static class UtilsExtMethods
 				datas[i].Add( data[prevIndex] );
 				prevIndex++;
 			}
+		}
+		while(prevIndex < data.Length)
+		{
+			datas[nFragments-1].Add( data[prevIndex++] );
 		}
 		
 		return datas;
