@@ -18,6 +18,7 @@ public static class UtilsExtension
             if (rb != null)
             {
                 GameObject.DestroyImmediate(rb);
+                if (rb != null) break;
             }
             else
             {
@@ -153,6 +154,7 @@ public static class UtilsExtension
             if (rb != null)
             {
                 GameObject.DestroyImmediate(rb);
+                if (rb != null) break;
             }
             else
             {
