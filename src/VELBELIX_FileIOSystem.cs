@@ -106,6 +106,9 @@ public class VELBELIX_FileIOSystem
 				saveLocalData_CustomCreationBlueprints(obj_);
 			}
 
+			loadLocalData_CustomCreationSaveSlots_();  //load from regular PlayerPrefs
+			saveLocalData_CustomCreationSaveSlots();      //save in FileIO
+
 			// The second marker is written only after every step above has returned. Both keys
 			// being present then means the copy finished, and later starts take the else branch.
 			FileIOSystem.saveBooleanData(m_boolFlagCodePriorTmp, true);
@@ -288,6 +291,8 @@ public class VELBELIX_FileIOSystem
 		//
 		int[] nLevelsPerWorldTemp = new int[lengthOfWorlds];
 		nLevelsPerWorldTemp = PlayerPrefsX.GetIntArray("nLevelsPerWorld");
+		if (nLevelsPerWorldTemp.Length < lengthOfWorlds)
+			Array.Resize(ref nLevelsPerWorldTemp, (int)lengthOfWorlds);
 
 		long lengthOfAllMissions = PlayerPrefsX.GetLong("nAllMissions");
 		bool[] missionsCompletedTemp = new bool[lengthOfAllMissions];
@@ -305,7 +310,7 @@ public class VELBELIX_FileIOSystem
 		{
 			for (int j = 0; j < nLevelsPerWorldTemp[i]; j++)
 			{
-				bool bCompleted = missionsCompletedTemp[index];
+				bool bCompleted = index < missionsCompletedTemp.Length && missionsCompletedTemp[index];
 
 				// Completions in worlds above index 10 are dropped, which also keeps those worlds
 				// locked in the step that follows.
