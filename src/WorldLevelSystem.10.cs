@@ -405,7 +405,7 @@ public partial class WorldLevelSystem
         platformRotations10_01.Add(new Quaternion(0,0,0.9626124f,0.2708827f));
         platformTypes10_01.Add(9502);
         platformPositions10_01.Add(new Vector3(-38f, 65f, GameEngine.m_bioPositionZ));
-        platformRotations10_01.Add(new Quaternion(0,0,0f,0f));
+        platformRotations10_01.Add(new Quaternion(0,0,0f,1f));
 		levelSystem.m_platformTypes.Add(platformTypes10_01);
 		levelSystem.m_platformPositions.Add(platformPositions10_01);
 		levelSystem.m_platformRotations.Add(platformRotations10_01);
