@@ -31,6 +31,8 @@ public class sGrabberColliderCollisionEvent :MonoBehaviour
 		
 		//the owner object is the grabber
 		sGrabberObject ownerObject = sGrabberObject.getGrabberObject(phyObject);
+		if(ownerObject == null)
+			return;
 		// Roots tagged PlatformCollider are only grabbed when platform grabbing is on.
 		if(aux.tag == "PlatformCollider" &&  ownerObject.isGrabbingPlatformCollider() == false)
 		   return;
@@ -46,7 +48,7 @@ public class sGrabberColliderCollisionEvent :MonoBehaviour
 				pivot0 *= 0.5f;
 				pivot1 *= 0.5f;
 				pivot1 += colliderObject.transform.position;
-				pivot1 = colliderObject.transform.InverseTransformPoint(pivot1);
+				pivot1 = obj.transform.parent.InverseTransformPoint(pivot1);
 				GameObject parentObject = obj.transform.parent.gameObject;
 				ownerObject.createGrabberConnection(parentObject, pivot0, pivot1);
 				GameEngine.m_particleSystem.spawnSparks(ownerObject.m_grabberTransform.position);
