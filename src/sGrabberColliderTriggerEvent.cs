@@ -30,7 +30,7 @@ public class sGrabberColliderTriggerEvent :MonoBehaviour
 		
 		//the owner object is the grabber
 		sGrabberObject ownerObject = sGrabberObject.getGrabberObject(phyObject);
-		if(aux.tag == "PlatformCollider" &&  ownerObject.isGrabbingPlatformCollider() == false)
+		if(aux.tag == "PlatformCollider" && ownerObject != null && ownerObject.isGrabbingPlatformCollider() == false)
 			return;
 		
 		if(ownerObject == null)
