@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+using System.IO;
 using UnityEngine;
 using UnityEngine.UI;
 using Xunit;
@@ -64,6 +66,37 @@ public class StartTests : GameTest
 		restart();
 		startToLevelSelection();
 		Assert.True(GameEngine.m_playerSystem.m_timePlay >= played);
+	}
+
+	/// <summary>
+	/// A save of the old format, written before the update added missions: its completions and
+	/// its unlocked creation slots are carried into the new format at the start.
+	/// </summary>
+	[Fact]
+	public void anOldSaveWithFewerMissionsIsConvertedWithItsUnlockedSlots()
+	{
+		// The old save holds worlds 0 and 1 whole and only the first mission of world 2.
+		List<LevelSystem> worlds = GameEngine.m_worldLevelSystem.m_worldLevels;
+		int missionsBefore = worlds[0].m_bMissionsCompleted.Count + worlds[1].m_bMissionsCompleted.Count;
+		File.Delete(m_prefsFile);
+		PlayerPrefs.reload();
+		PlayerPrefs.SetString("nWorlds", "L:3");
+		PlayerPrefs.SetString("UnlockedWorlds", "B:1,1,1");
+		PlayerPrefs.SetString("nLevelsPerWorld", "I:");
+		PlayerPrefs.SetString("nAllMissions", "L:" + (missionsBefore + 1));
+		PlayerPrefs.SetString("MissionsCompleted", "B:" + string.Join(",", new string('0', missionsBefore).ToCharArray()) + ",1");
+		PlayerPrefs.SetString("nCustomCreationSaveSlots", "L:6");
+		PlayerPrefs.SetString("CustomCreationSaveSlots", "B:1,1,1,1,0,0");
+		restart();
+		startToLevelSelection();
+
+		worlds = GameEngine.m_worldLevelSystem.m_worldLevels;
+		Assert.True(worlds[2].m_bMissionsCompleted[0]);
+		Assert.False(worlds[2].m_bMissionsCompleted[1]);
+		Assert.True(CustomCreationDesignedSelectionSystem.m_bUnlockedSlots[3]);
+		Assert.False(CustomCreationDesignedSelectionSystem.m_bUnlockedSlots[4]);
+		// The list is a static that the next test's process would start anew.
+		CustomCreationDesignedSelectionSystem.m_bUnlockedSlots[3] = false;
 	}
 
 	[Fact]
