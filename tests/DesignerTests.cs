@@ -4,7 +4,7 @@ using UnityEngine.UI;
 using Xunit;
 
 /// <summary>
-/// Design mode (issue 5): from a new start into world 2's first level with its tutorial skipped,
+/// Design mode: from a new start into world 2's first level with its tutorial skipped,
 /// whose machine (a row of bodies on two bound wheels 5300 at (1,0) and (3,0)) stays on the 5×5
 /// grid; edits by taps on the grid's cells and clicks on the menu's and panels' buttons.
 /// </summary>

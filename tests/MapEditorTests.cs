@@ -4,7 +4,7 @@ using UnityEngine.UI;
 using Xunit;
 
 /// <summary>
-/// Issue 8: the map editor on world 1's islands (build a map, save it, play it), and the editor
+/// The map editor on world 1's islands (build a map, save it, play it), and the editor
 /// items won by finishing campaign levels, each from the game's start through the host.
 /// </summary>
 public class MapEditorTests : GameTest

@@ -6,7 +6,7 @@ using UnityEngine.UI;
 using Xunit;
 
 /// <summary>
-/// Issue 10: settings, language, web requests, leaderboard and achievements, quit and exit, each
+/// Settings, language, web requests, leaderboard and achievements, quit and exit, each
 /// from the program's start through the host.
 /// </summary>
 public class SettingsTests : GameTest

@@ -4,7 +4,7 @@ using UnityEngine.UI;
 using Xunit;
 
 /// <summary>
-/// Issue 7: the shop, video for coins, the machine shop, the save slots, the quests and the
+/// The shop, video for coins, the machine shop, the save slots, the quests and the
 /// chests, each from the start through the host.
 /// </summary>
 public class ShopTests : GameTest

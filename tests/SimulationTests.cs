@@ -3,7 +3,7 @@ using UnityEngine;
 using Xunit;
 
 /// <summary>
-/// The run of the player's machine (issue 6): Play starts it, the controller buttons drive the
+/// The run of the player's machine: Play starts it, the controller buttons drive the
 /// parts, a person at the rescue point completes the level, and leaving the run clears what it made.
 /// The contacts the engine's physics would report are delivered here.
 /// </summary>

@@ -3,7 +3,7 @@ using UnityEngine.UI;
 using Xunit;
 
 /// <summary>
-/// Issue 9: the first level's tutorial, the narrator, the shop's item demo and the saving
+/// The first level's tutorial, the narrator, the shop's item demo and the saving
 /// reminder, each from the start through the host, and the rules they rest on.
 /// </summary>
 public class TutorialTests : GameTest

@@ -3,7 +3,7 @@ using UnityEngine.UI;
 using Xunit;
 
 /// <summary>
-/// Issue 4: worlds and levels, from the game's start through the host.
+/// Worlds and levels, from the game's start through the host.
 /// </summary>
 public class WorldLevelTests : GameTest
 {
