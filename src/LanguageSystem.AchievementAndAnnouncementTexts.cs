@@ -789,7 +789,7 @@ public partial class LanguageSystem
     // culture.
     if(nFlyTemp >= 1000)
     {
-        strTemp2 = (((float)nFlyTemp)/1000f).ToString("N3") + " km";
+        strTemp2 = (nFlyTemp/1000f).ToString("N3") + " km";
     }
     
     
@@ -889,7 +889,7 @@ public partial class LanguageSystem
                 
         if(nFlyTemp >= 1000)
         {
-        float ftempPass = (((float)nFlyTemp)/1000f);
+        float ftempPass = (nFlyTemp/1000f);
         // Two decimals here against three in getCareerStatsText1, so 12345 m shows "12.35 km"
         // here.
         strTemp2 = ftempPass.ToString("N2") + " km";

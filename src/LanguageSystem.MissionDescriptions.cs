@@ -23,9 +23,9 @@ public partial class LanguageSystem
 			// is not range-checked here, so any value produces text, and level -1 gives "My Island
 			// 0". Japanese and French have no branch in this world and fall through to the empty
 			// default.
-			if (m_currentLanguage == LANGUAGE_ENGLISH) { missionDesc = "My Island " + ((int)(level+1)).ToString(); }
-			else if (m_currentLanguage == LANGUAGE_CHINESE_SIMPLIFIED) { missionDesc = "我的岛屿 " + ((int)(level+1)).ToString(); }
-			else if (m_currentLanguage == LANGUAGE_CHINESE_TRADITIONAL) { missionDesc = "我的島嶼 " + ((int)(level+1)).ToString(); }
+			if (m_currentLanguage == LANGUAGE_ENGLISH) { missionDesc = "My Island " + (level+1).ToString(); }
+			else if (m_currentLanguage == LANGUAGE_CHINESE_SIMPLIFIED) { missionDesc = "我的岛屿 " + (level+1).ToString(); }
+			else if (m_currentLanguage == LANGUAGE_CHINESE_TRADITIONAL) { missionDesc = "我的島嶼 " + (level+1).ToString(); }
 		}
 		
 		// WORLD 2
