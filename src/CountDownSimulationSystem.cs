@@ -101,7 +101,7 @@ public class CountDownSimulationSystem : PromptGUISystem
 		this.m_elapsedTimer += ( realtimeSinceStartup - this.m_timer );
 		
 		// Calculate current countdown index
-		int tmp = 3 - (int)m_elapsedTimer;
+		int countdownIndex = 3 - (int)m_elapsedTimer;
 
 		// stop our counting down
 		if( m_elapsedTimer >= 3.5f )
@@ -112,18 +112,18 @@ public class CountDownSimulationSystem : PromptGUISystem
 		// Reset only while counting, so the elapsed time accumulates frame by frame.
 		m_timer = realtimeSinceStartup;
 
-		if( tmp != m_countdown_index )
+		if( countdownIndex != m_countdown_index )
 		{
-			m_countdown_index = tmp;
+			m_countdown_index = countdownIndex;
 			
 			updateCountDownDisplay();
 			
 			// Indexes 2 and 1 play the tick, 0 plays the finish sound, and 3 is silent.
-			if( tmp > 0 && tmp <= 2 )
+			if( countdownIndex > 0 && countdownIndex <= 2 )
 			{
 				GameEngine.m_audioSystem.playCountDown();
 			}
-			else if( tmp == 0 )
+			else if( countdownIndex == 0 )
 			{
 				GameEngine.m_audioSystem.playCountDownFinish();
 			}
