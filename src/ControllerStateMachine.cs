@@ -94,7 +94,7 @@ public class ControllerStateMachine
 				// Tutorial step 5100 must accept this cell, otherwise the tap is dropped unless
 				// the tutorial is skipped.
 				bool isValidInput = GameEngine.m_tutorialSystem.triggerInputEvent(
-						5100, x, y, 0, 0, -1);
+						TutorialSystem.EVENT_SELECT_PART, x, y, 0, 0, -1);
 				
 				if (!GameEngine.m_bSkipTutorial && !isValidInput)
 					return;
