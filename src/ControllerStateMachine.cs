@@ -232,7 +232,7 @@ public class ControllerStateMachine
         int y = GameEngine.m_designerSystem.m_selectedGridY;
         PhysicsObject component = GameEngine.m_designerSystem.findComponentAt(x, y);
         // 201 is the step type recorded in undo for deleting a controller.
-        int type = 201;
+        int type = UndoSystem.OPERATION_REMOVE_CONTROLLER;
         int index = GameEngine.m_controllerSystem.m_controllerPairs.Count - 1;
         
         ControllerSystem.ControllerPair pair = GameEngine.m_controllerSystem.getControllerPairAt(x, y, operationID);

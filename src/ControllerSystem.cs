@@ -444,7 +444,7 @@ public class ControllerSystem
 		// If the controller does not exist on selected part
 		if( !checkControllerExists( controllerName, phyObject ) )
         {
-			int indexType = 201;
+			int indexType = UndoSystem.OPERATION_REMOVE_CONTROLLER;
 			ControllerPair controllerPair = GameEngine.m_controllerSystem.getControllerPairAt( gridX, gridY, operationID );
 			if( controllerPair.m_btnName != string.Empty )
 				GameEngine.m_designerSystem.m_undoSystem.addControllerStep( indexType, controllerPair );
@@ -456,14 +456,14 @@ public class ControllerSystem
         {
 			// Button already on this part for some operation: record that pair, and also the pair
 			// on the target operation if one exists, so undo can restore both.
-			int indexType = 201;
+			int indexType = UndoSystem.OPERATION_REMOVE_CONTROLLER;
 			int pairIndex0 = getControllerPairIndex( controllerName, phyObject );
 			ControllerPair controllerPair = m_controllerPairs[pairIndex0];
 			GameEngine.m_designerSystem.m_undoSystem.addControllerStep( indexType, controllerPair );
 			
             if( checkControllerExists( operationID, phyObject ) )
             {
-				int indexType1 = 201;
+				int indexType1 = UndoSystem.OPERATION_REMOVE_CONTROLLER;
 				int pairIndex1 = getControllerPairIndex( operationID, phyObject );
 				ControllerPair controllerPair1 = m_controllerPairs[pairIndex1];
 				GameEngine.m_designerSystem.m_undoSystem.addControllerStep( indexType1, controllerPair1 );
