@@ -444,10 +444,9 @@ public class ControllerSystem
 		// If the controller does not exist on selected part
 		if( !checkControllerExists( controllerName, phyObject ) )
         {
-			int indexType = UndoSystem.OPERATION_REMOVE_CONTROLLER;
 			ControllerPair controllerPair = GameEngine.m_controllerSystem.getControllerPairAt( gridX, gridY, operationID );
 			if( controllerPair.m_btnName != string.Empty )
-				GameEngine.m_designerSystem.m_undoSystem.addControllerStep( indexType, controllerPair );
+				GameEngine.m_designerSystem.m_undoSystem.addControllerStep( UndoSystem.OPERATION_REMOVE_CONTROLLER, controllerPair );
 			
 			removeControllerIfOperationExists( phyObject, operationID );			
 			addTriggerTarget( controllerName, phyObject, operationID );
@@ -456,17 +455,15 @@ public class ControllerSystem
         {
 			// Button already on this part for some operation: record that pair, and also the pair
 			// on the target operation if one exists, so undo can restore both.
-			int indexType = UndoSystem.OPERATION_REMOVE_CONTROLLER;
 			int pairIndex0 = getControllerPairIndex( controllerName, phyObject );
 			ControllerPair controllerPair = m_controllerPairs[pairIndex0];
-			GameEngine.m_designerSystem.m_undoSystem.addControllerStep( indexType, controllerPair );
+			GameEngine.m_designerSystem.m_undoSystem.addControllerStep( UndoSystem.OPERATION_REMOVE_CONTROLLER, controllerPair );
 			
             if( checkControllerExists( operationID, phyObject ) )
             {
-				int indexType1 = UndoSystem.OPERATION_REMOVE_CONTROLLER;
 				int pairIndex1 = getControllerPairIndex( operationID, phyObject );
 				ControllerPair controllerPair1 = m_controllerPairs[pairIndex1];
-				GameEngine.m_designerSystem.m_undoSystem.addControllerStep( indexType1, controllerPair1 );
+				GameEngine.m_designerSystem.m_undoSystem.addControllerStep( UndoSystem.OPERATION_REMOVE_CONTROLLER, controllerPair1 );
 			}
             
 			// Removing by button before adding moves the button to the new operation instead of
