@@ -487,7 +487,7 @@ public class ControllerGUISystem
         // 1.5 instead of 1.35 wide, and 1.5 instead of 0.72 high). This leaves room for the knob
         // at the cluster centre. Mode 3 widens the left side, 4 the right side and 2 both. Every
         // other mode keeps the defaults and hides both knobs.
-        if (GameEngine.m_controllerSystem.m_controllerMode == 3)
+        if (GameEngine.m_controllerSystem.m_controllerMode == ControllerSystem.CONTROLLER_MODE_LEFT_JOYSTICK_RIGHT_CLASSIC)
         {
             m_offsetWidthLeft = GridSizeW * controllerWidth;
             m_offsetHeightLeft = GridSizeH * controllerHeight;
@@ -495,7 +495,7 @@ public class ControllerGUISystem
             t.FindChild("ControllerJoystickKnob_Left").gameObject.SetActive(true);
             t.FindChild("ControllerJoystickKnob_Right").gameObject.SetActive(false);
         }
-        else if (GameEngine.m_controllerSystem.m_controllerMode == 4)
+        else if (GameEngine.m_controllerSystem.m_controllerMode == ControllerSystem.CONTROLLER_MODE_LEFT_CLASSIC_RIGHT_JOYSTICK)
         {
             m_offsetWidthRight = GridSizeW * controllerWidth;
             m_offsetHeightRight = GridSizeH * controllerHeight;
@@ -503,7 +503,7 @@ public class ControllerGUISystem
             t.FindChild("ControllerJoystickKnob_Left").gameObject.SetActive(false);
             t.FindChild("ControllerJoystickKnob_Right").gameObject.SetActive(true);
         }
-        else if (GameEngine.m_controllerSystem.m_controllerMode == 2)
+        else if (GameEngine.m_controllerSystem.m_controllerMode == ControllerSystem.CONTROLLER_MODE_ALL_JOYSTICK)
         {
             m_offsetWidthLeft = GridSizeW * controllerWidth;
             m_offsetHeightLeft = GridSizeH * controllerHeight;

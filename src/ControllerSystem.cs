@@ -501,9 +501,9 @@ public class ControllerSystem
 	public void changeControllerMode()
     {
 		m_controllerMode++;
-        if (m_controllerMode > 4)
+        if (m_controllerMode > ControllerSystem.CONTROLLER_MODE_LEFT_CLASSIC_RIGHT_JOYSTICK)
         {
-            m_controllerMode = 1;
+            m_controllerMode = ControllerSystem.CONTROLLER_MODE_ALL_CLASSIC;
         }
 
         GameEngine.m_controllerGUISystem.updateControllerModeDisplay();
