@@ -79,8 +79,8 @@ public class ControllerStateMachine
             pixelCoords += new Vector2(0.5f, 0.5f);
             pixelCoords += new Vector2(cameraPos.x, cameraPos.y);
             
-            int x = Mathf.FloorToInt(pixelCoords.x / 1.0f);
-            int y = Mathf.FloorToInt(pixelCoords.y / 1.0f);
+            int x = Mathf.FloorToInt(pixelCoords.x / DesignerSystem.GRID_CELL_SIZE);
+            int y = Mathf.FloorToInt(pixelCoords.y / DesignerSystem.GRID_CELL_SIZE);
             
             GameEngine.m_designerSystem.m_selectedGridX = x;
             GameEngine.m_designerSystem.m_selectedGridY = y;
@@ -156,7 +156,7 @@ public class ControllerStateMachine
                     int x = controllableObject.GetComponent<PhysicsObject>().m_gridX;
                     int y = controllableObject.GetComponent<PhysicsObject>().m_gridY;
 
-                    Vector3 prompt_position = new Vector3(x * 1.0f, y * 1.0f, 0.0f);
+                    Vector3 prompt_position = new Vector3(x * DesignerSystem.GRID_CELL_SIZE, y * DesignerSystem.GRID_CELL_SIZE, 0.0f);
                     // z of -15 places the prompt in front of the parts.
                     prompt_position = new Vector3(prompt_position.x, prompt_position.y, -15.0f );
                     GameEngine.m_tutorialSystem.m_prompt_selection_position = prompt_position;
