@@ -158,7 +158,7 @@ public class ControllerStateMachine
 
                     Vector3 prompt_position = new Vector3(x * DesignerSystem.GRID_CELL_SIZE, y * DesignerSystem.GRID_CELL_SIZE, 0.0f);
                     // z of -15 places the prompt in front of the parts.
-                    prompt_position = new Vector3(prompt_position.x, prompt_position.y, -15.0f );
+                    prompt_position = new Vector3(prompt_position.x, prompt_position.y, TutorialSystem.GUIDE_POSITION_Z );
                     GameEngine.m_tutorialSystem.m_prompt_selection_position = prompt_position;
                 }
             }
