@@ -521,10 +521,8 @@ public class ControllerSystem
 		float screen_width = 1.6f;
 		float screen_height = 1.6f;
 
-		Vector3 partsNamePos;
-
 		Transform trans_partsName = m_controllerInputPanelGUI.transform.FindChild( "PartsName" );
-		partsNamePos = new Vector3( 0f, 1.75f, -2f );
+		Vector3 partsNamePos = new Vector3( 0f, 1.75f, -2f );
 		
 		trans_partsName.GetComponent<RectTransform>().localPosition = partsNamePos;
 		
