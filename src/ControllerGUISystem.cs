@@ -278,13 +278,13 @@ public class ControllerGUISystem
     {
         // This takes the first Text found under each button. Both buttons get the same localized
         // string and font.
-        Text talkText = m_tBtnOperationInputA.GetComponentInChildren<Text>();
-        talkText.text = GameEngine.m_languageSystem.getControllerSelectText();
-        GameEngine.m_languageSystem.setLanguageFont(talkText);
+        Text selectTextA = m_tBtnOperationInputA.GetComponentInChildren<Text>();
+        selectTextA.text = GameEngine.m_languageSystem.getControllerSelectText();
+        GameEngine.m_languageSystem.setLanguageFont(selectTextA);
 
-        Text talkText2 = m_tBtnOperationInputB.GetComponentInChildren<Text>();
-        talkText2.text = GameEngine.m_languageSystem.getControllerSelectText();
-        GameEngine.m_languageSystem.setLanguageFont(talkText2);
+        Text selectTextB = m_tBtnOperationInputB.GetComponentInChildren<Text>();
+        selectTextB.text = GameEngine.m_languageSystem.getControllerSelectText();
+        GameEngine.m_languageSystem.setLanguageFont(selectTextB);
     }
 
     public void hideControllerViewButton()
