@@ -19,7 +19,7 @@ public class ExitGameGUISystem : PromptGUISystem
 	public void updateText() {
 		
 		Transform t = m_prefabGUI.transform;
-		Text textLabel = t.GetComponentInChildren<Text>() as Text;
+		Text textLabel = t.GetComponentInChildren<Text>();
 		if (textLabel == null)
 			return;
 
