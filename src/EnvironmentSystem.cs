@@ -352,7 +352,7 @@ public class EnvironmentSystem
 	public void addAnimals(int primaryType, Vector3 position, Vector3 scale) {
 
 		GameObject animalPrefab = GameEngine.getObjectPrefabByType(primaryType);
-		GameObject animalObject        = (GameObject)GameObject.Instantiate(animalPrefab); 
+		GameObject animalObject        = GameObject.Instantiate(animalPrefab); 
 		
 		animalObject.transform.position   = position;
 		animalObject.transform.localScale = scale;
