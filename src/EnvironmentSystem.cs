@@ -400,11 +400,11 @@ public class EnvironmentSystem
 				objectPos = new Vector3(EnvironmentSystem.BOUNDING_BOX_MINX,objectPos.y,objectPos.z);
 			}
 			
-			if (objectPos.y < 0.0f) {
+			if (objectPos.y < EnvironmentSystem.BOUNDING_BOX_MINY) {
 				objectPos = new Vector3(objectPos.x,EnvironmentSystem.BOUNDING_BOX_MAXY,objectPos.z);
 			}
 			if (objectPos.y > EnvironmentSystem.BOUNDING_BOX_MAXY) {
-				objectPos = new Vector3(objectPos.x,0.0f,objectPos.z);
+				objectPos = new Vector3(objectPos.x,EnvironmentSystem.BOUNDING_BOX_MINY,objectPos.z);
 			}
 			m_animalObjects[i].transform.position = objectPos;
 		}
