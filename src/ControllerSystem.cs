@@ -38,14 +38,14 @@ public class ControllerSystem
     public const int CONTROLLER_MODE_LEFT_JOYSTICK_RIGHT_CLASSIC	= 3;
     public const int CONTROLLER_MODE_LEFT_CLASSIC_RIGHT_JOYSTICK	= 4;
 
-    public static Sprite m_prefab_btnUp;
-    public static Sprite m_prefab_btnDown;
-    public static Sprite m_prefab_btnLeft;
-    public static Sprite m_prefab_btnRight;
-    public static Sprite m_prefab_btnA;
-    public static Sprite m_prefab_btnB;
-    public static Sprite m_prefab_btnX;
-    public static Sprite m_prefab_btnY;
+    public static Sprite m_sprite_btnUp;
+    public static Sprite m_sprite_btnDown;
+    public static Sprite m_sprite_btnLeft;
+    public static Sprite m_sprite_btnRight;
+    public static Sprite m_sprite_btnA;
+    public static Sprite m_sprite_btnB;
+    public static Sprite m_sprite_btnX;
+    public static Sprite m_sprite_btnY;
 
 
     public GameObject m_controllerGUI;
@@ -149,14 +149,14 @@ public class ControllerSystem
 
     public static void loadResources()
     {
-        m_prefab_btnA = Resources.Load<Sprite>("btnA");
-        m_prefab_btnB = Resources.Load<Sprite>("btnB");
-        m_prefab_btnX = Resources.Load<Sprite>("btnX");
-        m_prefab_btnY = Resources.Load<Sprite>("btnY");
-        m_prefab_btnUp = Resources.Load<Sprite>("btnUp");
-        m_prefab_btnDown = Resources.Load<Sprite>("btnDown");
-        m_prefab_btnLeft = Resources.Load<Sprite>("btnLeft");
-        m_prefab_btnRight = Resources.Load<Sprite>("btnRight");
+        m_sprite_btnA = Resources.Load<Sprite>("btnA");
+        m_sprite_btnB = Resources.Load<Sprite>("btnB");
+        m_sprite_btnX = Resources.Load<Sprite>("btnX");
+        m_sprite_btnY = Resources.Load<Sprite>("btnY");
+        m_sprite_btnUp = Resources.Load<Sprite>("btnUp");
+        m_sprite_btnDown = Resources.Load<Sprite>("btnDown");
+        m_sprite_btnLeft = Resources.Load<Sprite>("btnLeft");
+        m_sprite_btnRight = Resources.Load<Sprite>("btnRight");
     }
 
     /// <summary>
@@ -485,15 +485,15 @@ public class ControllerSystem
 	{
 		Sprite controllerSprite = null;
 
-		if( controllerName == "ControllerBtn0" ) controllerSprite = ControllerSystem.m_prefab_btnRight;
-		else if( controllerName == "ControllerBtn1" ) controllerSprite = ControllerSystem.m_prefab_btnDown;
-		else if( controllerName == "ControllerBtn2" ) controllerSprite = ControllerSystem.m_prefab_btnLeft;
-		else if( controllerName == "ControllerBtn3" ) controllerSprite = ControllerSystem.m_prefab_btnUp;
+		if( controllerName == "ControllerBtn0" ) controllerSprite = ControllerSystem.m_sprite_btnRight;
+		else if( controllerName == "ControllerBtn1" ) controllerSprite = ControllerSystem.m_sprite_btnDown;
+		else if( controllerName == "ControllerBtn2" ) controllerSprite = ControllerSystem.m_sprite_btnLeft;
+		else if( controllerName == "ControllerBtn3" ) controllerSprite = ControllerSystem.m_sprite_btnUp;
 
-		else if( controllerName == "ControllerBtn4" ) controllerSprite = ControllerSystem.m_prefab_btnA;
-		else if( controllerName == "ControllerBtn5" ) controllerSprite = ControllerSystem.m_prefab_btnB;
-		else if( controllerName == "ControllerBtn6" ) controllerSprite = ControllerSystem.m_prefab_btnY;
-		else if( controllerName == "ControllerBtn7" ) controllerSprite = ControllerSystem.m_prefab_btnX;
+		else if( controllerName == "ControllerBtn4" ) controllerSprite = ControllerSystem.m_sprite_btnA;
+		else if( controllerName == "ControllerBtn5" ) controllerSprite = ControllerSystem.m_sprite_btnB;
+		else if( controllerName == "ControllerBtn6" ) controllerSprite = ControllerSystem.m_sprite_btnY;
+		else if( controllerName == "ControllerBtn7" ) controllerSprite = ControllerSystem.m_sprite_btnX;
 
 		return controllerSprite;
 	}
