@@ -136,7 +136,7 @@ public class GameEngine : MonoBehaviour
 	public static bool m_system_shadow_effect = true;
 	public static bool m_system_settingInitiatedWithDefaultPropagandaAndDate = false;
 	public static int m_system_controller_guide_end_in_turns = 3;
-	public static int m_system_screen_use_mode = 10;
+	public static int m_system_screen_use_mode = SystemScreenUseMode.IPHONEX;
 	public static int m_transition_waiting_timer;
 	public static int m_transition_waiting_duration;
 	public static int m_special_ads_timer;
@@ -595,11 +595,11 @@ public class GameEngine : MonoBehaviour
 		// The run is seen wider than the design grid, 1.4 times the default size, with the same
 		// per-screen-mode factors that design mode applies.
 		float size = PixelPerfectCamera.defaultCameraSize * 1.4f;
-		if(m_system_screen_use_mode == 1)
+		if(m_system_screen_use_mode == SystemScreenUseMode.IPAD)
 		{
 			size *= 0.85f;
 		}
-		else if(m_system_screen_use_mode == 100)
+		else if(m_system_screen_use_mode == SystemScreenUseMode.IPHONE)
 		{
 			size *= 0.925f;
 		}
