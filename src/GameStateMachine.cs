@@ -117,17 +117,17 @@ GameEngine.m_CameraMain.orthographicSize = PixelPerfectCamera.defaultCameraSize;
 
 // Screen mode 1 zooms to 0.85 of the default size, 100 to 0.925, and 10 keeps the default. Any
 // other value also keeps the default set just above.
-if(GameEngine.m_system_screen_use_mode == 1)
+if(GameEngine.m_system_screen_use_mode == SystemScreenUseMode.IPAD)
 {
 GameEngine.m_CameraMain.orthographicSize = PixelPerfectCamera.defaultCameraSize * 0.85f;
 }
 else
-if(GameEngine.m_system_screen_use_mode == 10)
+if(GameEngine.m_system_screen_use_mode == SystemScreenUseMode.IPHONEX)
 {
 GameEngine.m_CameraMain.orthographicSize = PixelPerfectCamera.defaultCameraSize;
 }
 else
-if(GameEngine.m_system_screen_use_mode == 100)
+if(GameEngine.m_system_screen_use_mode == SystemScreenUseMode.IPHONE)
 {
 GameEngine.m_CameraMain.orthographicSize = PixelPerfectCamera.defaultCameraSize * 0.925f;
 }
@@ -551,17 +551,17 @@ Vector3 baseNarratorUIPosition = Vector3.zero;
 // Narrator placement in native pixels. x = half width - 8.5/2 - 1.75/2 = half width - 5.125. y
 // sits below the top edge by 0.875, 1.09375 or 1.3125 for modes 10, 100 and 1. Any other mode
 // leaves the position at zero.
-if(GameEngine.m_system_screen_use_mode == 10)
+if(GameEngine.m_system_screen_use_mode == SystemScreenUseMode.IPHONEX)
 {
 baseNarratorUIPosition = new Vector3(PixelPerfectCamera.nativeHalfResolution.x - (uiWidth_GUI_BUY_W_COIN * 0.5f) - (uiWidth_NARRATOR * 0.5f), PixelPerfectCamera.nativeResolution.y - uiHeight*0.5f, 0.0f);
 }
 else
-if(GameEngine.m_system_screen_use_mode == 100)
+if(GameEngine.m_system_screen_use_mode == SystemScreenUseMode.IPHONE)
 {
 baseNarratorUIPosition = new Vector3(PixelPerfectCamera.nativeHalfResolution.x - (uiWidth_GUI_BUY_W_COIN * 0.5f) - (uiWidth_NARRATOR * 0.5f), PixelPerfectCamera.nativeResolution.y - uiHeight*0.625f, 0.0f);
 }
 else
-if(GameEngine.m_system_screen_use_mode == 1)
+if(GameEngine.m_system_screen_use_mode == SystemScreenUseMode.IPAD)
 {
 baseNarratorUIPosition = new Vector3(PixelPerfectCamera.nativeHalfResolution.x - (uiWidth_GUI_BUY_W_COIN * 0.5f) - (uiWidth_NARRATOR * 0.5f), PixelPerfectCamera.nativeResolution.y - uiHeight*0.75f, 0.0f);
 }
@@ -683,17 +683,17 @@ float uiHeight = 1.75f;
 
 Vector3 baseNarratorUIPosition = Vector3.zero;
 
-if(GameEngine.m_system_screen_use_mode == 10)
+if(GameEngine.m_system_screen_use_mode == SystemScreenUseMode.IPHONEX)
 {
 baseNarratorUIPosition = new Vector3(PixelPerfectCamera.nativeHalfResolution.x - (uiWidth_GUI_BUY_W_COIN * 0.5f) - (uiWidth_NARRATOR * 0.5f), PixelPerfectCamera.nativeResolution.y - uiHeight*0.5f, 0.0f);
 }
 else
-if(GameEngine.m_system_screen_use_mode == 100)
+if(GameEngine.m_system_screen_use_mode == SystemScreenUseMode.IPHONE)
 {
 baseNarratorUIPosition = new Vector3(PixelPerfectCamera.nativeHalfResolution.x - (uiWidth_GUI_BUY_W_COIN * 0.5f) - (uiWidth_NARRATOR * 0.5f), PixelPerfectCamera.nativeResolution.y - uiHeight*0.625f, 0.0f);
 }
 else
-if(GameEngine.m_system_screen_use_mode == 1)
+if(GameEngine.m_system_screen_use_mode == SystemScreenUseMode.IPAD)
 {
 baseNarratorUIPosition = new Vector3(PixelPerfectCamera.nativeHalfResolution.x - (uiWidth_GUI_BUY_W_COIN * 0.5f) - (uiWidth_NARRATOR * 0.5f), PixelPerfectCamera.nativeResolution.y - uiHeight*0.75f, 0.0f);
 }
@@ -807,17 +807,17 @@ GameEngine.m_CameraMain.transform.position = lerppedPosition;
 // final zoom.
 float defaultSize = PixelPerfectCamera.defaultCameraSize;
 
-if(GameEngine.m_system_screen_use_mode == 1)
+if(GameEngine.m_system_screen_use_mode == SystemScreenUseMode.IPAD)
 {
 defaultSize *= 0.85f;
 }
 else
-if(GameEngine.m_system_screen_use_mode == 10)
+if(GameEngine.m_system_screen_use_mode == SystemScreenUseMode.IPHONEX)
 {
 defaultSize = PixelPerfectCamera.defaultCameraSize;
 }
 else
-if(GameEngine.m_system_screen_use_mode == 100)
+if(GameEngine.m_system_screen_use_mode == SystemScreenUseMode.IPHONE)
 {
 defaultSize *= 0.925f;
 }
