@@ -67,19 +67,19 @@ public class MachineShopGUISystem
 
 
         // item display frame
-        if (GameEngine.m_system_screen_use_mode == 10)
+        if (GameEngine.m_system_screen_use_mode == SystemScreenUseMode.IPHONEX)
         {
             // Frame height differs per screen mode: 2.1875 units in mode 10, 2.31875 in mode 100
             // and 2.625 in mode 1.
             Vector3 frame_pos2 = new Vector3(PixelPerfectCamera.nativeHalfResolution.x - button_width * 0.5f, button_height * 1.25f, 0.0f);
             prefabTransform.FindChild("Frame_ItemDisplay").GetComponent<RectTransform>().localPosition = frame_pos2;
         }
-        else if (GameEngine.m_system_screen_use_mode == 100)
+        else if (GameEngine.m_system_screen_use_mode == SystemScreenUseMode.IPHONE)
         {
             Vector3 frame_pos2 = new Vector3(PixelPerfectCamera.nativeHalfResolution.x - button_width * 0.5f, button_height * 1.325f, 0.0f);
             prefabTransform.FindChild("Frame_ItemDisplay").GetComponent<RectTransform>().localPosition = frame_pos2;
         }
-        else if (GameEngine.m_system_screen_use_mode == 1)
+        else if (GameEngine.m_system_screen_use_mode == SystemScreenUseMode.IPAD)
         {
             Vector3 frame_pos2 = new Vector3(PixelPerfectCamera.nativeHalfResolution.x - button_width * 0.5f, button_height * 1.5f, 0.0f);
             prefabTransform.FindChild("Frame_ItemDisplay").GetComponent<RectTransform>().localPosition = frame_pos2;
@@ -98,18 +98,18 @@ public class MachineShopGUISystem
 
 
         // buy with real money button
-        if (GameEngine.m_system_screen_use_mode == 1)
+        if (GameEngine.m_system_screen_use_mode == SystemScreenUseMode.IPAD)
         {
             // Buy buttons sit at z -50, in front of the other children at z 0.
             Vector3 button_buyWithReal_pos = new Vector3(PixelPerfectCamera.nativeHalfResolution.x - button_width * 0.5f, button_height * 1.0f, -50.0f);
             prefabTransform.FindChild("Button_BuyWithRealMoney").GetComponent<RectTransform>().localPosition = button_buyWithReal_pos;
         }
-        else if (GameEngine.m_system_screen_use_mode == 100)
+        else if (GameEngine.m_system_screen_use_mode == SystemScreenUseMode.IPHONE)
         {
             Vector3 button_buyWithReal_pos = new Vector3(PixelPerfectCamera.nativeHalfResolution.x - button_width * 0.5f, button_height * 0.5f, -50.0f);
             prefabTransform.FindChild("Button_BuyWithRealMoney").GetComponent<RectTransform>().localPosition = button_buyWithReal_pos;
         }
-        else if (GameEngine.m_system_screen_use_mode == 10)
+        else if (GameEngine.m_system_screen_use_mode == SystemScreenUseMode.IPHONEX)
         {
             Vector3 button_buyWithReal_pos = new Vector3(PixelPerfectCamera.nativeHalfResolution.x - button_width * 0.5f, button_height * 0.4f, -50.0f);
             prefabTransform.FindChild("Button_BuyWithRealMoney").GetComponent<RectTransform>().localPosition = button_buyWithReal_pos;
@@ -117,18 +117,18 @@ public class MachineShopGUISystem
 
         
         // buy with coin button
-        if (GameEngine.m_system_screen_use_mode == 1)
+        if (GameEngine.m_system_screen_use_mode == SystemScreenUseMode.IPAD)
         {
             // The coin button is at the same height, 0.2625 units, in all three modes.
             Vector3 button_buyWithCoin_pos = new Vector3(PixelPerfectCamera.nativeHalfResolution.x - button_width * 0.5f, button_height * 0.15f, -50.0f);
             prefabTransform.FindChild("Button_BuyWithCoin").GetComponent<RectTransform>().localPosition = button_buyWithCoin_pos;
         }
-        else if (GameEngine.m_system_screen_use_mode == 100)
+        else if (GameEngine.m_system_screen_use_mode == SystemScreenUseMode.IPHONE)
         {
             Vector3 button_buyWithCoin_pos = new Vector3(PixelPerfectCamera.nativeHalfResolution.x - button_width * 0.5f, button_height * 0.15f, -50.0f);
             prefabTransform.FindChild("Button_BuyWithCoin").GetComponent<RectTransform>().localPosition = button_buyWithCoin_pos;
         }
-        else if (GameEngine.m_system_screen_use_mode == 10)
+        else if (GameEngine.m_system_screen_use_mode == SystemScreenUseMode.IPHONEX)
         {
             Vector3 button_buyWithCoin_pos = new Vector3(PixelPerfectCamera.nativeHalfResolution.x - button_width * 0.5f, button_height * 0.15f, -50.0f);
             prefabTransform.FindChild("Button_BuyWithCoin").GetComponent<RectTransform>().localPosition = button_buyWithCoin_pos;
