@@ -1367,7 +1367,7 @@ GameEngine.m_mapEditorSystem.m_GUI.hideButtonBuyWithCoin();
 GameEngine.m_mapEditorSystem.m_GUI.hideButtonBuyWithRealMoney();
 
 // clear Weather
-GameEngine.m_environmentSystem.changeWeather(100);
+GameEngine.m_environmentSystem.changeWeather(EnvironmentSystem.ENVIRONMENT_SUNNY);
 
 GameEngine.m_mapEditorSystem.autoUnlockItems();
 
