@@ -711,8 +711,8 @@ GameEngine.m_narratorSystem.showDialogSmall(missionCompletedText);
 GameEngine.m_narratorSystem.setActionDuration(2);
 GameEngine.m_narratorSystem.setActionLoop(150);
 GameEngine.m_narratorSystem.setMoodDuration(2500);
-GameEngine.m_narratorSystem.setMoodType(500);
-GameEngine.m_narratorSystem.setActionType(6);
+GameEngine.m_narratorSystem.setMoodType(Narrator.MOOD_CHEERFUL);
+GameEngine.m_narratorSystem.setActionType(Narrator.ACTION_SURPRISED);
 
 GameEngine.m_missionCompleteBGMSystem.playLevelCompletedShowResult();
 
@@ -891,7 +891,7 @@ GameEngine.m_narratorSystem.hideDialogSmall();
 GameEngine.m_narratorSystem.setActionDuration(2);
 GameEngine.m_narratorSystem.setMoodDuration(9000);
 GameEngine.m_narratorSystem.setActionLoop(500);
-GameEngine.m_narratorSystem.setMoodType(600);
+GameEngine.m_narratorSystem.setMoodType(Narrator.MOOD_AWESOME);
 GameEngine.m_narratorSystem.setActionType(2);
 
 string missionCompletedAllText = GameEngine.m_languageSystem.getCompletedAllMissionsText();
