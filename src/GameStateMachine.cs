@@ -14,7 +14,7 @@ public class GameStateMachine
 /// Running angle offset for the trailer orbit. It is reset to 0.01 on trailer entry and grows by
 /// the speed bump in each exec.
 /// </summary>
-public static float m_fff;
+public static float m_trailerOrbitAngleOffset;
 
 public static void state_idle_entry(UnityEngine.Object buffer)
 {
@@ -39,11 +39,11 @@ GameEngine.m_CameraSecondary.clearFlags = CameraClearFlags.Depth;
 
 GameEngine.createEncryptionSystem();
 
-int language_index = VELBELIX_FileIOSystem.loadLocalData_GameInitLanguagePreference();
+int languagePrompts = VELBELIX_FileIOSystem.loadLocalData_GameInitLanguagePreference();
 
-// Indices below 2 show the start-up language picker and stay in this state. Higher values skip
+// Counts below 2 show the start-up language picker and stay in this state. Higher values skip
 // straight to preloading. Both paths load the start-up audio first.
-if(language_index < 2)
+if(languagePrompts < 2)
 {
 GameEngine.createGameInitLanguageGUISystem();
 GameEngine.m_gameInitLanguageGUISystem.updateButtonDisplayActive(GameEngine.m_languageSystem.m_currentLanguage);
@@ -376,9 +376,9 @@ bool bFinished = GameEngine.m_countdownSimulationSystem.Update();
 if(GameEngine.m_bCameraTracking && GameEngine.m_cameraTrackingTarget != null)
 {
 // The camera aims 1.5 units below the tracked object, so the machine sits a little above centre.
-Vector3 cameraTrackingTargetAcceleration = Vector3.down * 1.5f;
+Vector3 cameraTrackingTargetOffset = Vector3.down * 1.5f;
 
-Vector3 displacement = GameEngine.m_cameraTrackingTarget.transform.position - Camera.main.transform.position + cameraTrackingTargetAcceleration;
+Vector3 displacement = GameEngine.m_cameraTrackingTarget.transform.position - Camera.main.transform.position + cameraTrackingTargetOffset;
 // Each frame the camera moves 40% of the remaining gap. For example, a 10-unit gap becomes 6, then
 // 3.6, easing in without overshoot.
 Camera.main.transform.position += displacement * 0.4f;
@@ -1489,7 +1489,7 @@ GameEngine.m_firstTouchCameraPosition = GameEngine.m_CameraMain.transform.positi
 
 GameEngine.m_transition_waiting_timer = 0;
 
-m_fff = 0.01f;
+m_trailerOrbitAngleOffset = 0.01f;
 }
 
 public static void state_game_trailer_demo_exec(UnityEngine.Object buffer)
@@ -1507,10 +1507,10 @@ float valueX = GameEngine.m_transition_waiting_timer - 300;
 
 float speedEffect = 0.315f * Mathf.Exp(-valueX * valueX * 0.0125f);
 
-m_fff += speedEffect;
+m_trailerOrbitAngleOffset += speedEffect;
 
 // The base orbit speed is 0.0042 radians per frame, and the whole angle is scaled by 1.05.
-float camAngle = (GameEngine.m_transition_waiting_timer * 0.0042f + m_fff);
+float camAngle = (GameEngine.m_transition_waiting_timer * 0.0042f + m_trailerOrbitAngleOffset);
 
 camAngle *= 1.05f;
 
