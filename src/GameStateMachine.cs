@@ -43,7 +43,7 @@ int languagePrompts = VELBELIX_FileIOSystem.loadLocalData_GameInitLanguagePrefer
 
 // Counts below 2 show the start-up language picker and stay in this state. Higher values skip
 // straight to preloading. Both paths load the start-up audio first.
-if(languagePrompts < 2)
+if(languagePrompts < GameInitLanguageButtonEvents.LANGUAGE_PROMPTS_DONE)
 {
 GameEngine.createGameInitLanguageGUISystem();
 GameEngine.m_gameInitLanguageGUISystem.updateButtonDisplayActive(GameEngine.m_languageSystem.m_currentLanguage);
