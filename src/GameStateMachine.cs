@@ -794,11 +794,9 @@ Vector3 endPosition = GameEngine.m_defaultDesignCameraPosition;
 endPosition += Vector3.right * (GameEngine.m_designerSystem.m_mapWidth-1) * 0.5f * 1.0f; // for centering
 
 
-Vector3 lerppedPosition = Vector3.zero;
-
 // Position eases 28.5% of the remaining gap per frame. After about 20 frames, about 0.715^20 ≈
 // 0.1% of the gap is left, so design-mode entry's hard set barely jumps.
-lerppedPosition = Vector3.Lerp(GameEngine.m_CameraMain.transform.position, endPosition, 0.285f);
+Vector3 lerppedPosition = Vector3.Lerp(GameEngine.m_CameraMain.transform.position, endPosition, 0.285f);
 
 GameEngine.m_CameraMain.transform.position = lerppedPosition;
 
@@ -822,17 +820,14 @@ if(GameEngine.m_system_screen_use_mode == SystemScreenUseMode.IPHONE)
 defaultSize *= 0.925f;
 }
 
-float lerppedSize = 0.0f;
-lerppedSize = Mathf.Lerp(GameEngine.m_CameraMain.orthographicSize, defaultSize, 0.255f);
+float lerppedSize = Mathf.Lerp(GameEngine.m_CameraMain.orthographicSize, defaultSize, 0.255f);
 
 GameEngine.m_CameraMain.orthographicSize = lerppedSize;
 
 
 Quaternion defaultCameraRotation = Quaternion.identity;
 
-Quaternion lerppedRotation = Quaternion.identity;
-
-lerppedRotation = Quaternion.Lerp(GameEngine.m_CameraMain.transform.rotation, defaultCameraRotation, 0.255f);
+Quaternion lerppedRotation = Quaternion.Lerp(GameEngine.m_CameraMain.transform.rotation, defaultCameraRotation, 0.255f);
 
 GameEngine.m_CameraMain.transform.rotation = lerppedRotation;
 
