@@ -1453,8 +1453,7 @@ public static void state_language_entry(UnityEngine.Object buffer)
 GameEngine.m_languageSystem.m_GUI.createGUIPrefab();
 GameEngine.m_languageSystem.m_GUI.showGUI();
 
-int langIndex = GameEngine.m_languageSystem.getLanguageGUIActiveType();
-GameEngine.m_languageSystem.m_GUI.updateButtonDisplayActive(langIndex);
+GameEngine.m_languageSystem.m_GUI.updateButtonDisplayActive(GameEngine.m_languageSystem.getLanguageGUIActiveType());
 
 GameEngine.m_moneyGUISystem.appearBack();
 }
