@@ -31,9 +31,9 @@ public class NarratorButtonEvents : MonoBehaviour
 		// Random.Range with ints excludes the upper bound, so this is 0 or 1 with equal odds.
 		int randomMood = Random.Range(0, 2);
 		if (randomMood == 0)
-			GameEngine.m_narratorSystem.setMoodType(600);
+			GameEngine.m_narratorSystem.setMoodType(Narrator.MOOD_AWESOME);
 		else if (randomMood == 1)
-			GameEngine.m_narratorSystem.setMoodType(500);
+			GameEngine.m_narratorSystem.setMoodType(Narrator.MOOD_CHEERFUL);
 		
 		GameEngine.m_narratorSystem.setActionType(2);
 
