@@ -20,8 +20,7 @@ public class NarratorButtonEvents : MonoBehaviour
 		pos1 = new Vector3(pos1.x, pos1.y, -110);
 		GameEngine.m_narratorSystem.showNarratorAt(pos1);
 		
-		string content = GameEngine.m_languageSystem.getTouchedNarratorText();
-		GameEngine.m_narratorSystem.showDialogSmall(content);
+		GameEngine.m_narratorSystem.showDialogSmall(GameEngine.m_languageSystem.getTouchedNarratorText());
 		// These durations and loop counts are passed straight to the narrator system, which
 		// decides their units.
 		GameEngine.m_narratorSystem.setActionDuration(4);
