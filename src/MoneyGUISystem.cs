@@ -132,8 +132,7 @@ public class MoneyGUISystem
 			// The icon scale swings between 0.825 and 1.175.
 			m_prefabMoneyIcon.transform.localScale = Vector3.one * (1.0f + (0.175f * Mathf.Sin(m_animationTimer)));
 
-		string content = m_currentDisplayMoneyAmount.ToString("N0");
-		setMoneyText(content);
+		setMoneyText(m_currentDisplayMoneyAmount.ToString("N0"));
 	}
 
 	public void Update()
