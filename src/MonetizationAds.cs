@@ -56,8 +56,7 @@ public class MonetizationAds : MonoBehaviour {
 				PromptNotificationGUISystem prompt = new PromptNotificationGUISystem(GameEngine.m_CameraSecondary);
 				prompt.createGUIPrefab();
 				float remainTimeInSeconds = m_adsDuration - duration;
-				string content = GameEngine.m_languageSystem.getAdsWaitingTimer(remainTimeInSeconds);
-				prompt.setContentText(content);
+				prompt.setContentText(GameEngine.m_languageSystem.getAdsWaitingTimer(remainTimeInSeconds));
 				prompt.showGUI();
 				return;
 			}
