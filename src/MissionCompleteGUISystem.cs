@@ -222,8 +222,7 @@ public class MissionCompleteGUISystem
 		prefabGUI.GetComponent<Canvas>().enabled = true;
 
 
-        string strTitle = GameEngine.m_languageSystem.getMissionCompletedTitleText();
-        setTitleText(strTitle);
+        setTitleText(GameEngine.m_languageSystem.getMissionCompletedTitleText());
 	}
 
 	/// <summary>
