@@ -15,7 +15,7 @@ public class ParticleEffectSystem
 
 	GameObject spawn(string prefabName, Vector3 position)
 	{
-		GameObject effect = GameObject.Instantiate(Resources.Load<GameObject>(prefabName)) as GameObject;
+		GameObject effect = GameObject.Instantiate(Resources.Load<GameObject>(prefabName));
 		effect.transform.position = position;
 		return effect;
 	}
