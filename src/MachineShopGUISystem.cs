@@ -23,7 +23,7 @@ public class MachineShopGUISystem
 	{
 		// The prefab is loaded from a Resources folder under the name MachineShopGUI.
 		GameObject original = Resources.Load<GameObject>("MachineShopGUI");
-		m_prefabGUI = GameObject.Instantiate(original) as GameObject;
+		m_prefabGUI = GameObject.Instantiate(original);
 		m_prefabGUI.transform.position = Vector3.zero;
 		m_prefabGUI.transform.rotation = Quaternion.identity;
 		// The canvas renders through the secondary camera, the same camera the not enough space
