@@ -434,13 +434,13 @@ public class MapEditorSelectionSystem : SlideableSelectionSystem
         {
             int itemType = m_preload_primaryTypes[i];
             int physicsType = GameEngine.m_designerSystem.getPhysicsTypeByObjectType(itemType);
-            bool bTempActive = true;
+            bool bWasActive = true;
 
             // quick activate and deactivate to update that material
             if (!m_preload_prefabs[i].transform.gameObject.activeSelf)
             {
                 m_preload_prefabs[i].transform.gameObject.SetActive(true);
-                bTempActive = false;
+                bWasActive = false;
             }
             if (!m_bUnlockedItems[i])
             {
@@ -497,7 +497,7 @@ public class MapEditorSelectionSystem : SlideableSelectionSystem
             }
 
             // return back to normal if it was not active before
-            if (!bTempActive)
+            if (!bWasActive)
             {
                 m_preload_prefabs[i].transform.gameObject.SetActive(false);
             }
