@@ -93,7 +93,7 @@ public class PlayerSystem
 
 		int physicsType = GameEngine.m_designerSystem.getPhysicsTypeByObjectType (itemType);
 		
-		if(physicsType == 5000)
+		if(physicsType == (int)PHYSICS_OBJECT_TYPE.CONSUMABLE)
 			return;
 
 		if (checkItemExists (itemType))
