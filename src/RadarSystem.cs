@@ -36,7 +36,7 @@ public class RadarSystem
 			int physicsType = GameEngine.m_designerSystem.getPhysicsTypeByObjectType(primaryType);
 			
 			// The first object whose physics type is 2 is used as the target.
-			if(physicsType == 2)
+			if(physicsType == (int)PHYSICS_OBJECT_TYPE.HUMAN)
 			{
 				targetPosition = GameEngine.m_worldLevelSystem.m_worldLevels[nWorld].m_currentObjects[i].transform.position;
 				bFoundTarget = true;
