@@ -98,7 +98,7 @@ public class PhysicsHastyRope : PhysicsShooter
 			return;
 		}
 		
-		if(operationID == 0)
+		if(operationID == Shooter_ID.ShootOneShot)
 		{
 			if(m_stateMachine.m_currentState == m_stateIdle)
 			{
@@ -117,7 +117,7 @@ public class PhysicsHastyRope : PhysicsShooter
 			  //FIRE TO HOOK OBJECT
 			}
 		}
-		else if(operationID == 1)
+		else if(operationID == Shooter_ID.ShootRelease)
 		{
 			if(m_stateMachine.m_currentState == m_stateActivate)
 			{
@@ -189,7 +189,7 @@ public class PhysicsHastyRope : PhysicsShooter
 	public override void untrigger(int operationID)
 	{
 		m_operationID = operationID;
-		if(m_operationID == 0)
+		if(m_operationID == Shooter_ID.ShootOneShot)
 		{
 			m_stateMachine.changeState(m_stateDeactivate, this.gameObject);
 		}

@@ -145,7 +145,7 @@ public class PhysicsMineRemote : PhysicsShooter
     /// </summary>
     public override void untrigger(int operationID)
     {
-        if (operationID == 0)
+        if (operationID == Shooter_ID.ShootOneShot)
         {
             m_stateMachine.changeState(m_stateIdle, this.transform.gameObject);
         }
