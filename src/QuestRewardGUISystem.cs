@@ -60,24 +60,24 @@ public class QuestRewardGUISystem
 		// Child positions add back the half resolution less half a unit, so they are measured from
 		// the centre of the screen.
 		Vector3 localPosNameText = new Vector3( PixelPerfectCamera.nativeHalfResolution.x -(size_x * 0.5f) , PixelPerfectCamera.nativeHalfResolution.y - (size_y*1.7f), 0 );
-		RectTransform rectPromptBG = (RectTransform)(trans.FindChild( "RewardName" ).GetComponent<RectTransform>());
+		RectTransform rectPromptBG = trans.FindChild( "RewardName" ).GetComponent<RectTransform>();
 		rectPromptBG.localPosition = localPosNameText;
 
 		Vector3 localPosInfoText = new Vector3( PixelPerfectCamera.nativeHalfResolution.x -(size_x * 0.5f) + (size_x * 3), (size_y*0.25f), 0 );
-		RectTransform rectInfo = (RectTransform)(trans.FindChild( "QuestInfo" ).GetComponent<RectTransform>());
+		RectTransform rectInfo = trans.FindChild( "QuestInfo" ).GetComponent<RectTransform>();
 		rectInfo.localPosition = localPosInfoText;
 
 		Vector3 localPosButtonClaim = new Vector3( PixelPerfectCamera.nativeHalfResolution.x - (size_x * 0.5f), (size_y*0.4f), 0 );
-		RectTransform rectButtonClaim = (RectTransform)(trans.FindChild( "Button_Claim" ).GetComponent<RectTransform>());
+		RectTransform rectButtonClaim = trans.FindChild( "Button_Claim" ).GetComponent<RectTransform>();
 		rectButtonClaim.localPosition = localPosButtonClaim;
 
 		Vector3 localPosBG = new Vector3( PixelPerfectCamera.nativeHalfResolution.x -(size_x * 0.5f) , PixelPerfectCamera.nativeHalfResolution.y - (size_y*0.5f), 0 );
-		RectTransform rectPromptBG1 = (RectTransform)(trans.FindChild( "Background" ).GetComponent<RectTransform>());
+		RectTransform rectPromptBG1 = trans.FindChild( "Background" ).GetComponent<RectTransform>();
 		rectPromptBG1.localPosition = localPosBG;
 
 		// The close button uses the full resolution, which puts it near the top-right corner.
 		Vector3 localPosCloseButton = new Vector3( PixelPerfectCamera.nativeResolution.x - (size_x*1.2f), PixelPerfectCamera.nativeResolution.y - (size_y*1.1f), 0 );
-		RectTransform rectButtonClose = (RectTransform)(trans.FindChild( "Button_Close" ).GetComponent<RectTransform>());
+		RectTransform rectButtonClose = trans.FindChild( "Button_Close" ).GetComponent<RectTransform>();
 		rectButtonClose.localPosition = localPosCloseButton;
 
 	}

@@ -15,7 +15,7 @@ public class RadarGUISystem : PromptGUISystem
 		// Offsets the arrow background 2.75 units along local x, so rotating the GUI swings it
 		// around the pivot.
 		Vector3 bgLocalPos = new Vector3(2.75f, 0.0f, 0.0f);
-		((RectTransform)transform.FindChild("Background").GetComponent<RectTransform>()).localPosition = bgLocalPos;
+		transform.FindChild("Background").GetComponent<RectTransform>().localPosition = bgLocalPos;
 	}
 	
 	public override void showGUI()
