@@ -48,7 +48,7 @@ public class QuestStateMachine
 		// The x offset is 1.75 * 2.25 = 3.9375 and y is nativeResolution.y - 1.8375, in native
 		// pixel units before conversion to world space.
 		Vector3 narratorPosition = 
-			new Vector3((float)narratorWorldWidth * 2.25f, PixelPerfectCamera.nativeResolution.y - ((float)narratorWorldHeight) * 1.05f, -5.0f);
+			new Vector3(narratorWorldWidth * 2.25f, PixelPerfectCamera.nativeResolution.y - narratorWorldHeight * 1.05f, -5.0f);
 		narratorPosition = PixelPerfectCamera.toWorldPosition(narratorPosition);
 		GameEngine.m_narratorSystem.showNarratorAt(narratorPosition);
 
@@ -110,7 +110,7 @@ public class QuestStateMachine
 		float narratorWorldWidth = 1.75f;
 		float narratorWorldHeight = 1.75f;
 		Vector3 narratorPosition = 
-			new Vector3(PixelPerfectCamera.nativeHalfResolution.x, PixelPerfectCamera.nativeHalfResolution.y + (float)narratorWorldHeight * 1.5f, -20.0f);
+			new Vector3(PixelPerfectCamera.nativeHalfResolution.x, PixelPerfectCamera.nativeHalfResolution.y + narratorWorldHeight * 1.5f, -20.0f);
 		narratorPosition = PixelPerfectCamera.toWorldPosition(narratorPosition);
 		GameEngine.m_narratorSystem.showNarratorAt(narratorPosition);
 

@@ -76,8 +76,8 @@ public class QuestSystem
 		
 		// The display row is centred between the two sensor edges, then raised by a quarter item
 		// height (1.75 * 0.25 = 0.4375).
-		float yOffset = ((float)cursorSensorMinY + (float)cursorSensorMaxY) * 0.5f;
-		yOffset += ((float)itemHeight * 0.25f);
+		float yOffset = (cursorSensorMinY + cursorSensorMaxY) * 0.5f;
+		yOffset += (itemHeight * 0.25f);
 
 		displayPosition = new Vector3(displayPosition.x, yOffset, displayPosition.z);
 		Vector3 highlightPosition = displayPosition + Vector3.back * 4.0f;

@@ -57,7 +57,7 @@ public class RacingSystem : PromptGUISystem
 		float narratorWorldWidth = 1.5f;
 		float narratorWorldHeight = 1.5f;
 		transform.position = 
-			new Vector3(0.0f, PixelPerfectCamera.nativeHalfResolution.y - (float)narratorWorldHeight * 1.25f, -5.0f);
+			new Vector3(0.0f, PixelPerfectCamera.nativeHalfResolution.y - narratorWorldHeight * 1.25f, -5.0f);
 	}
 
 	public bool isNewRecord()
