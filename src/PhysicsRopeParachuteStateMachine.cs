@@ -27,8 +27,7 @@ public class  PhysicsRopeParachuteStateMachine
 		
 		// No braking force is applied until firing() reports true, so the activate state can sit
 		// idle for some steps after entry.
-		bool isFiring = physicsObject.firing();
-		if( isFiring )
+		if( physicsObject.firing() )
 		{
 			GameObject endEffectorObject = physicsObject.getEndEffectorObject();
 			Vector3 endEffectorObjectRootVelocity = endEffectorObject.transform.root.GetComponent<Rigidbody>().velocity;

@@ -56,8 +56,7 @@ public class QuestSelectionSystem : SlideableCoverBoxSelectionSystem
 
 	public override bool Update()
 	{
-		bool bInputMade = false;
-		bInputMade = base.Update();
+		bool bInputMade = base.Update();
 
 		// The label is refreshed only when the base update reports input, not every frame.
 		if(bInputMade)

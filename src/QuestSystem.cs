@@ -324,11 +324,9 @@ public class QuestSystem
 
 	public static void randomizeGifts(int nMinPrize, int nMaxPrize)
 	{
-		int nRandomCount = 0;
-		
 		// Range with int arguments excludes the upper end, hence the + 1 to make nMaxPrize
 		// reachable.
-		nRandomCount = UnityEngine.Random.Range(nMinPrize, nMaxPrize + 1);
+		int nRandomCount = UnityEngine.Random.Range(nMinPrize, nMaxPrize + 1);
 		
 		QuestSystem.m_selectionSystem.m_itemList.Clear();
 
