@@ -82,11 +82,11 @@ public class PhysicsMineBullet : PhysicsHastyRopeEndEffector
         GameEngine.m_particleSystem.spawnMineBurst(this.transform.position);
 
         // play mine audio
-        AudioClipSystem m_audio = transform.root.GetComponent<AudioClipSystem>();
+        AudioClipSystem audio = transform.root.GetComponent<AudioClipSystem>();
         
-        if (m_audio != null)
+        if (audio != null)
         {
-            m_audio.playAudio();
+            audio.playAudio();
         }
         
         // hide visual mesh

@@ -125,10 +125,10 @@ public class PhysicsMineRemote : PhysicsShooter
         addBullet(physicsMineBullet.gameObject);
 
         // start audio
-        AudioClipSystem m_audio = transform.root.GetComponent<AudioClipSystem>();
-        if (m_audio != null)
+        AudioClipSystem audio = transform.root.GetComponent<AudioClipSystem>();
+        if (audio != null)
         {
-            m_audio.playAudio();
+            audio.playAudio();
         }
 
         // init bullet
