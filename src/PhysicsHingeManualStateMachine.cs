@@ -40,13 +40,13 @@ public class PhysicsHingeManualStateMachine
 
             // Euler angles come back in 0 to 360, so a negative limit is shifted into that range
             // before use, e.g. -45 becomes 315.
-            Vector3 limit = configurableJoint.targetRotation.eulerAngles;
+            Vector3 targetAngles = configurableJoint.targetRotation.eulerAngles;
             float lowAngularXLimit = configurableJoint.lowAngularXLimit.limit;
             if (lowAngularXLimit < 0)
                 lowAngularXLimit += 360.0f;
             // Non-zero Y and Z mean the X rotation has passed 90 degrees and flipped; the target
             // is then clamped to the joint limit.
-            if (limit.y > 0.01f && limit.z > 0.01f)
+            if (targetAngles.y > 0.01f && targetAngles.z > 0.01f)
             {
                 configurableJoint.targetRotation = Quaternion.Euler(lowAngularXLimit, 0, 0);
             }
@@ -56,11 +56,11 @@ public class PhysicsHingeManualStateMachine
             physicsHingeManual.m_targetRotation = 2.0f;
             configurableJoint.targetRotation = configurableJoint.targetRotation * Quaternion.Euler(physicsHingeManual.m_targetRotation, 0, 0);
 
-            Vector3 limit = configurableJoint.targetRotation.eulerAngles;
+            Vector3 targetAngles = configurableJoint.targetRotation.eulerAngles;
             float highAngularXLimit = configurableJoint.highAngularXLimit.limit;
             if (highAngularXLimit < 0)
                 highAngularXLimit += 360.0f;
-            if (limit.y > 0.01f && limit.z > 0.01f)
+            if (targetAngles.y > 0.01f && targetAngles.z > 0.01f)
             {
                 configurableJoint.targetRotation = Quaternion.Euler(highAngularXLimit, 0, 0);
             }

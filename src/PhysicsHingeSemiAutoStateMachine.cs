@@ -37,13 +37,13 @@ public class PhysicsHingeSemiAutoStateMachine : MonoBehaviour
             // identity, so each trigger pushes 2 degrees from rest.
             configurableJoint.targetRotation = configurableJoint.targetRotation * Quaternion.Euler(physicsHingeSemiAuto.m_targetRotation, 0, 0);
 
-            Vector3 limit = configurableJoint.targetRotation.eulerAngles;
+            Vector3 targetAngles = configurableJoint.targetRotation.eulerAngles;
             float lowAngularXLimit = configurableJoint.lowAngularXLimit.limit;
             if (lowAngularXLimit < 0)
                 lowAngularXLimit += 360.0f;
             // Non-zero Y and Z mean the X angle wrapped past 90 degrees; clamp to the joint limit,
             // with negatives shifted into 0 to 360.
-            if (limit.y > 0.01f && limit.z > 0.01f)
+            if (targetAngles.y > 0.01f && targetAngles.z > 0.01f)
             {
                 configurableJoint.targetRotation = Quaternion.Euler(lowAngularXLimit, 0, 0);
             }
@@ -53,11 +53,11 @@ public class PhysicsHingeSemiAutoStateMachine : MonoBehaviour
             physicsHingeSemiAuto.m_targetRotation = 2.0f;
             configurableJoint.targetRotation = configurableJoint.targetRotation * Quaternion.Euler(physicsHingeSemiAuto.m_targetRotation, 0, 0);
 
-            Vector3 limit = configurableJoint.targetRotation.eulerAngles;
+            Vector3 targetAngles = configurableJoint.targetRotation.eulerAngles;
             float highAngularXLimit = configurableJoint.highAngularXLimit.limit;
             if (highAngularXLimit < 0)
                 highAngularXLimit += 360.0f;
-            if (limit.y > 0.01f && limit.z > 0.01f)
+            if (targetAngles.y > 0.01f && targetAngles.z > 0.01f)
             {
                 configurableJoint.targetRotation = Quaternion.Euler(highAngularXLimit, 0, 0);
             }
