@@ -16,7 +16,7 @@ public class sGrabberColliderCollisionEvent :MonoBehaviour
 		
 		Collider colliderObject = collision.collider;
 		GameObject obj = colliderObject.gameObject;
-		GameObject aux = colliderObject.transform.root.gameObject;
+		GameObject rootObject = colliderObject.transform.root.gameObject;
 			
 		PhysicsObject phyObject = GetComponentInParent<PhysicsObject>();
 		if(phyObject == null)
@@ -26,7 +26,7 @@ public class sGrabberColliderCollisionEvent :MonoBehaviour
 			return;
 			
 		//don't connect to the terrain
-		if(aux.tag == "TerrainCollider" || aux.tag == "RescuePointCollider" || aux.tag == "BoundaryCollider"  || aux.tag == "WaterCollider")
+		if(rootObject.tag == "TerrainCollider" || rootObject.tag == "RescuePointCollider" || rootObject.tag == "BoundaryCollider"  || rootObject.tag == "WaterCollider")
 			return;
 		
 		//the owner object is the grabber
@@ -34,13 +34,13 @@ public class sGrabberColliderCollisionEvent :MonoBehaviour
 		if(ownerObject == null)
 			return;
 		// Roots tagged PlatformCollider are only grabbed when platform grabbing is on.
-		if(aux.tag == "PlatformCollider" &&  ownerObject.isGrabbingPlatformCollider() == false)
+		if(rootObject.tag == "PlatformCollider" &&  ownerObject.isGrabbingPlatformCollider() == false)
 		   return;
 		
 
-		if(ownerObject.isGrabbingEnabled() && aux.tag == "PlatformCollider")
+		if(ownerObject.isGrabbingEnabled() && rootObject.tag == "PlatformCollider")
 		{
-			if(ownerObject.checkGrabberConnected(aux) == false)
+			if(ownerObject.checkGrabberConnected(rootObject) == false)
 			{
 				//connect to platforms
 				Vector3 pivot0 = colliderObject.transform.position - ownerObject.m_grabberTransform.position;
@@ -59,9 +59,9 @@ public class sGrabberColliderCollisionEvent :MonoBehaviour
 			//check if joints are still alive
 			ownerObject.filterRemovedGrabberConnection();
 
-			if(ownerObject.checkGrabberConnected(aux) == false)
+			if(ownerObject.checkGrabberConnected(rootObject) == false)
 			{
-				if(phyObject.checkConnected(aux) == false)
+				if(phyObject.checkConnected(rootObject) == false)
 				{
 					// Both pivots are measured from the first contact point.
 					Vector3 pivot0 = collision.contacts[0].point - colliderObject.transform.position;

@@ -15,7 +15,7 @@ public class sGrabberColliderTriggerEvent :MonoBehaviour
 		//check nearby colliders for connectable colliders
 		
 		GameObject obj = colliderObject.gameObject;
-		GameObject aux = colliderObject.transform.root.gameObject;
+		GameObject rootObject = colliderObject.transform.root.gameObject;
 		
 		PhysicsObject phyObject = GetComponentInParent<PhysicsObject>();
 		if(phyObject == null)
@@ -25,21 +25,21 @@ public class sGrabberColliderTriggerEvent :MonoBehaviour
 			return;
 		
 		//don't connect to the terrain
-		if(aux.tag == "TerrainCollider" || aux.tag == "RescuePointCollider" || aux.tag == "BoundaryCollider"  || aux.tag == "WaterCollider")
+		if(rootObject.tag == "TerrainCollider" || rootObject.tag == "RescuePointCollider" || rootObject.tag == "BoundaryCollider"  || rootObject.tag == "WaterCollider")
 			return;
 		
 		//the owner object is the grabber
 		sGrabberObject ownerObject = sGrabberObject.getGrabberObject(phyObject);
-		if(aux.tag == "PlatformCollider" && ownerObject != null && ownerObject.isGrabbingPlatformCollider() == false)
+		if(rootObject.tag == "PlatformCollider" && ownerObject != null && ownerObject.isGrabbingPlatformCollider() == false)
 			return;
 		
 		if(ownerObject == null)
 			return;
 
-		if(ownerObject.isGrabbingEnabled() && aux.tag == "PlatformCollider")
+		if(ownerObject.isGrabbingEnabled() && rootObject.tag == "PlatformCollider")
 		{
 			ownerObject.filterRemovedGrabberConnection();
-			if(ownerObject.checkGrabberConnected(aux) == false)
+			if(ownerObject.checkGrabberConnected(rootObject) == false)
 			{
 				//connect to platforms
 				Vector3 pivot0 = colliderObject.transform.position - ownerObject.m_grabberTransform.position;
@@ -59,9 +59,9 @@ public class sGrabberColliderTriggerEvent :MonoBehaviour
 			//check if joints are still alive
 			ownerObject.filterRemovedGrabberConnection();
 
-			if(ownerObject.checkGrabberConnected(aux) == false)
+			if(ownerObject.checkGrabberConnected(rootObject) == false)
 			{
-				if(phyObject.checkConnected(aux) == false)
+				if(phyObject.checkConnected(rootObject) == false)
 				{
 					// The two pivots are half the offset with opposite signs. For example, with
 					// the grabber at (0,0,0) and the object at (4,0,0), they are (2,0,0) and
