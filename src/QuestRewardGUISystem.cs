@@ -60,8 +60,8 @@ public class QuestRewardGUISystem
 		// Child positions add back the half resolution less half a unit, so they are measured from
 		// the centre of the screen.
 		Vector3 localPosNameText = new Vector3( PixelPerfectCamera.nativeHalfResolution.x -(size_x * 0.5f) , PixelPerfectCamera.nativeHalfResolution.y - (size_y*1.7f), 0 );
-		RectTransform rectPromptBG = trans.FindChild( "RewardName" ).GetComponent<RectTransform>();
-		rectPromptBG.localPosition = localPosNameText;
+		RectTransform rectRewardName = trans.FindChild( "RewardName" ).GetComponent<RectTransform>();
+		rectRewardName.localPosition = localPosNameText;
 
 		Vector3 localPosInfoText = new Vector3( PixelPerfectCamera.nativeHalfResolution.x -(size_x * 0.5f) + (size_x * 3), (size_y*0.25f), 0 );
 		RectTransform rectInfo = trans.FindChild( "QuestInfo" ).GetComponent<RectTransform>();
@@ -72,8 +72,8 @@ public class QuestRewardGUISystem
 		rectButtonClaim.localPosition = localPosButtonClaim;
 
 		Vector3 localPosBG = new Vector3( PixelPerfectCamera.nativeHalfResolution.x -(size_x * 0.5f) , PixelPerfectCamera.nativeHalfResolution.y - (size_y*0.5f), 0 );
-		RectTransform rectPromptBG1 = trans.FindChild( "Background" ).GetComponent<RectTransform>();
-		rectPromptBG1.localPosition = localPosBG;
+		RectTransform rectBackground = trans.FindChild( "Background" ).GetComponent<RectTransform>();
+		rectBackground.localPosition = localPosBG;
 
 		// The close button uses the full resolution, which puts it near the top-right corner.
 		Vector3 localPosCloseButton = new Vector3( PixelPerfectCamera.nativeResolution.x - (size_x*1.2f), PixelPerfectCamera.nativeResolution.y - (size_y*1.1f), 0 );
