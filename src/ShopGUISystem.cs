@@ -67,36 +67,36 @@ public class ShopGUISystem
         guiTransform.FindChild("Button_VideoToCoin").GetComponent<RectTransform>().localPosition = newPos;
 
         //Button_BuyWithRealMoney
-        if( GameEngine.m_system_screen_use_mode == 1)
+        if( GameEngine.m_system_screen_use_mode == SystemScreenUseMode.IPAD)
         {
             // Mode 1 puts the button at scale_y (1.75) above the bottom, mode 100 at 0.875 and
             // mode 10 at 0.7, level with the bottom row. The z of -50 is local to the shop root.
             newPos = new Vector3( PixelPerfectCamera.nativeHalfResolution.x - scale_x * 0.5f, scale_y*1.0f, -10*5.0f);
             guiTransform.FindChild("Button_BuyWithRealMoney").GetComponent<RectTransform>().localPosition = newPos;
         }
-        else if( GameEngine.m_system_screen_use_mode == 100)
+        else if( GameEngine.m_system_screen_use_mode == SystemScreenUseMode.IPHONE)
         {
             newPos = new Vector3(PixelPerfectCamera.nativeHalfResolution.x - scale_x * 0.5f, scale_y * 0.5f, -10 * 5.0f);
             guiTransform.FindChild("Button_BuyWithRealMoney").GetComponent<RectTransform>().localPosition = newPos;
         }
-        else if (GameEngine.m_system_screen_use_mode == 10)
+        else if (GameEngine.m_system_screen_use_mode == SystemScreenUseMode.IPHONEX)
         {
             newPos = new Vector3( PixelPerfectCamera.nativeHalfResolution.x - scale_x * 0.5f, scale_y * 0.4f, -10 * 5.0f);
             guiTransform.FindChild("Button_BuyWithRealMoney").GetComponent<RectTransform>().localPosition = newPos;
         }
 
         //Button_BuyWithCoin
-        if (GameEngine.m_system_screen_use_mode == 1)
+        if (GameEngine.m_system_screen_use_mode == SystemScreenUseMode.IPAD)
         {
             newPos = new Vector3(PixelPerfectCamera.nativeHalfResolution.x - scale_x * 0.5f, scale_y * 1.0f, -10 * 5.0f);
             guiTransform.FindChild("Button_BuyWithCoin").GetComponent<RectTransform>().localPosition = newPos;
         }
-        else if (GameEngine.m_system_screen_use_mode == 100)
+        else if (GameEngine.m_system_screen_use_mode == SystemScreenUseMode.IPHONE)
         {
             newPos = new Vector3(PixelPerfectCamera.nativeHalfResolution.x - scale_x * 0.5f, scale_y * 0.5f, -10 * 5.0f);
             guiTransform.FindChild("Button_BuyWithCoin").GetComponent<RectTransform>().localPosition = newPos;
         }
-        else if (GameEngine.m_system_screen_use_mode == 10)
+        else if (GameEngine.m_system_screen_use_mode == SystemScreenUseMode.IPHONEX)
         {
             newPos = new Vector3(PixelPerfectCamera.nativeHalfResolution.x - scale_x * 0.5f, scale_y * 0.4f, -10 * 5.0f);
             guiTransform.FindChild("Button_BuyWithCoin").GetComponent<RectTransform>().localPosition = newPos;
