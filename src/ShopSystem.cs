@@ -650,8 +650,7 @@ public class ShopSystem : SlideableCoverBoxSelectionSystem
             }
         }
 
-        string productName;
-        productName = GameEngine.m_designerSystem.getObjectNameByType(itemType);
+        string productName = GameEngine.m_designerSystem.getObjectNameByType(itemType);
         GameEngine.m_shopGUISystem.setProductNameText(productName);
 
         string productDescription = GameEngine.m_designerSystem.getObjectDescriptionByType(itemType);
