@@ -62,7 +62,7 @@ public class UnlockItemRewardSelectionSystem : SlideableSelectionSystem {
 			
 			// Only objects of physics type 10000 are enlarged to 80 for the showcase;
 			// recoverItemScale sets the scales back.
-			if(physicsType == 10000)
+			if(physicsType == (int)PHYSICS_OBJECT_TYPE.TERRAIN)
 			{
 				getPreloadedPrefab(m_itemList[i]).transform.FindChild("Visual").localScale = Vector3.one * tmpVisualScale;
 			}

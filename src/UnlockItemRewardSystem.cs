@@ -217,11 +217,11 @@ public class UnlockItemRewardSystem {
 			float nativeScale = 1000f; // default
 			
 			physicsType = GameEngine.m_designerSystem.getPhysicsTypeByObjectType( m_selectionSystem.m_itemList[i] );
-			if( physicsType == 2)
+			if( physicsType == (int)PHYSICS_OBJECT_TYPE.HUMAN)
 			{
 				nativeScale = 50f;
 			}
-			else if(physicsType == 12000)
+			else if(physicsType == (int)PHYSICS_OBJECT_TYPE.PLATFORM)
 			{
 				continue;
 			}
