@@ -77,10 +77,10 @@ public class UnlockItemRewardSelectionSystem : SlideableSelectionSystem {
 		// reward state ends.
 		int type = m_itemList[m_currentSelection];
 		
-		string tmpIndex = GameEngine.m_designerSystem.getObjectNameByType( type );
+		string itemName = GameEngine.m_designerSystem.getObjectNameByType( type );
 		string tmpDescription = GameEngine.m_designerSystem.getObjectDescriptionByType( type );
 		
-		GameEngine.m_unlockItemRewardSystem.m_GUI.setItemDisplayName( tmpIndex );
+		GameEngine.m_unlockItemRewardSystem.m_GUI.setItemDisplayName( itemName );
 	}
 	
 	public override bool Update()

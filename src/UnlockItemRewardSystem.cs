@@ -254,9 +254,9 @@ public class UnlockItemRewardSystem {
 			{
 				int itemType = m_selectionSystem.m_itemList[m_selectionSystem.m_currentSelection];
 				
-				string tmpIndex = GameEngine.m_designerSystem.getObjectNameByType( itemType );
+				string itemName = GameEngine.m_designerSystem.getObjectNameByType( itemType );
 				
-				m_GUI.setItemDisplayName( tmpIndex );
+				m_GUI.setItemDisplayName( itemName );
 			}
 		}
 		
