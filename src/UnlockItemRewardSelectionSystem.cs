@@ -85,9 +85,7 @@ public class UnlockItemRewardSelectionSystem : SlideableSelectionSystem {
 	
 	public override bool Update()
 	{
-		bool selectionChanged = false;
-		
-		selectionChanged = base.Update();
+		bool selectionChanged = base.Update();
 		
 		if(selectionChanged)
 		{

@@ -37,8 +37,7 @@ public class UnlockItemRewardStateMachine {
 		GameEngine.m_narratorSystem.setMoodType(500);
 		GameEngine.m_narratorSystem.setActionType(2);
 		
-		string tmpText = GameEngine.m_languageSystem.getMapEditorRewardText();
-		GameEngine.m_narratorSystem.showDialogSmall( tmpText );
+		GameEngine.m_narratorSystem.showDialogSmall( GameEngine.m_languageSystem.getMapEditorRewardText() );
 		
 		GameEngine.m_levelSelectionGUISystem.hideGUI();
 		
