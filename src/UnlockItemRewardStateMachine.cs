@@ -34,7 +34,7 @@ public class UnlockItemRewardStateMachine {
 		GameEngine.m_narratorSystem.setActionDuration(4);
 		GameEngine.m_narratorSystem.setMoodDuration(90000);
 		GameEngine.m_narratorSystem.setActionLoop(5000);
-		GameEngine.m_narratorSystem.setMoodType(500);
+		GameEngine.m_narratorSystem.setMoodType(Narrator.MOOD_CHEERFUL);
 		GameEngine.m_narratorSystem.setActionType(2);
 		
 		GameEngine.m_narratorSystem.showDialogSmall( GameEngine.m_languageSystem.getMapEditorRewardText() );
