@@ -13,8 +13,7 @@ public static class UtilsExtension
         // so GetComponent would return it again and the loop would never end.
         while (true)
         {
-            Rigidbody rb = null;
-            rb = t.GetComponent<Rigidbody>();
+            Rigidbody rb = t.GetComponent<Rigidbody>();
             if (rb != null)
             {
                 GameObject.DestroyImmediate(rb);
@@ -29,8 +28,7 @@ public static class UtilsExtension
         // on one object are all removed.
         while (true)
         {
-            MeshCollider mc = null;
-            mc = t.GetComponent<MeshCollider>();
+            MeshCollider mc = t.GetComponent<MeshCollider>();
             if (mc != null)
             {
                 GameObject.DestroyImmediate(mc);
@@ -42,8 +40,7 @@ public static class UtilsExtension
         }
         while (true)
         {
-            BoxCollider bc = null;
-            bc = t.GetComponent<BoxCollider>();
+            BoxCollider bc = t.GetComponent<BoxCollider>();
             if (bc != null)
             {
                 GameObject.DestroyImmediate(bc);
@@ -55,8 +52,7 @@ public static class UtilsExtension
         }
         while (true)
         {
-            SphereCollider sc = null;
-            sc = t.GetComponent<SphereCollider>();
+            SphereCollider sc = t.GetComponent<SphereCollider>();
             if (sc != null)
             {
                 GameObject.DestroyImmediate(sc);
@@ -68,8 +64,7 @@ public static class UtilsExtension
         }
         while (true)
         {
-            CapsuleCollider cc = null;
-            cc = t.GetComponent<CapsuleCollider>();
+            CapsuleCollider cc = t.GetComponent<CapsuleCollider>();
             if (cc != null)
             {
                 GameObject.DestroyImmediate(cc);
@@ -97,8 +92,7 @@ public static class UtilsExtension
     {
         while (true)
         {
-            ConfigurableJoint config = null;
-            config = t.GetComponent<ConfigurableJoint>();
+            ConfigurableJoint config = t.GetComponent<ConfigurableJoint>();
             if (config != null)
             {
                 GameObject.DestroyImmediate(config);
@@ -123,8 +117,7 @@ public static class UtilsExtension
     {
         while (true)
         {
-            ConstantForce config = null;
-            config = t.GetComponent<ConstantForce>();
+            ConstantForce config = t.GetComponent<ConstantForce>();
             if (config != null)
             {
                 GameObject.DestroyImmediate(config);
@@ -149,8 +142,7 @@ public static class UtilsExtension
     {
         while (true)
         {
-            Rigidbody rb = null;
-            rb = t.GetComponent<Rigidbody>();
+            Rigidbody rb = t.GetComponent<Rigidbody>();
             if (rb != null)
             {
                 GameObject.DestroyImmediate(rb);
