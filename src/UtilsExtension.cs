@@ -117,10 +117,10 @@ public static class UtilsExtension
     {
         while (true)
         {
-            ConstantForce config = t.GetComponent<ConstantForce>();
-            if (config != null)
+            ConstantForce force = t.GetComponent<ConstantForce>();
+            if (force != null)
             {
-                GameObject.DestroyImmediate(config);
+                GameObject.DestroyImmediate(force);
             }
             else
             {
