@@ -4,12 +4,12 @@ using System.Collections.Generic;
 
 public static class UtilsExtMethods 
 {
-	public static void recursiveSetLayer(this UnityEngine.Transform t, int layerName) 
+	public static void recursiveSetLayer(this UnityEngine.Transform t, int layer) 
 	{
-		t.gameObject.layer = layerName;
+		t.gameObject.layer = layer;
 		for(int i=0;i<t.childCount;i++)
 		{
-			recursiveSetLayer(t.GetChild(i), layerName);
+			recursiveSetLayer(t.GetChild(i), layer);
 		}
 	}
 
