@@ -92,7 +92,7 @@ public static class UtilsExtMethods
 	{
 		if( data == null )
 		{
-			return (int)0;
+			return 0;
 		}
 		
 		int numbericValue = 0;
@@ -122,7 +122,7 @@ public static class UtilsExtMethods
 	{
 		if( data == null )
 		{
-			return (bool)false;
+			return false;
 		}
 		
 		// Only the first byte is read, and it must be the character '1', not the byte value 1 that
@@ -243,7 +243,7 @@ public static class UtilsExtMethods
 		
 		// Integer division leaves a remainder: 10 bytes in 3 parts gives parts of 3, 3 and 4, the
 		// last part taking the leftover bytes.
-		int partition = (int) (data.Length/nFragments);
+		int partition = data.Length/nFragments;
 		int prevIndex = 0;
 		for(int i=0;i<nFragments;i++)
 		{
