@@ -289,10 +289,10 @@ public class WaterSurface : MonoBehaviour
         }
 
         // Fill Colors
-        float x_offsetAcmTime = UnityEngine.Random.Range(0f, 0.4f);
-        float y_offsetAcmTime = UnityEngine.Random.Range(0.7f, 0.85f);
-        float z_offsetAcmTime = UnityEngine.Random.Range(0.9f, 1.0f);
-        float w_offsetAcmTime = UnityEngine.Random.Range(0.3f, 0.5f);
+        float red = UnityEngine.Random.Range(0f, 0.4f);
+        float green = UnityEngine.Random.Range(0.7f, 0.85f);
+        float blue = UnityEngine.Random.Range(0.9f, 1.0f);
+        float alpha = UnityEngine.Random.Range(0.3f, 0.5f);
 
         // Index of the first wall vertex; wall vertices get their own, darker colour ranges.
         int borderStart = totalVertexCount - borderVertexCount;
@@ -303,20 +303,20 @@ public class WaterSurface : MonoBehaviour
             // colour.
             if (i % 3 == 0)
             {
-                x_offsetAcmTime = UnityEngine.Random.Range(0f, 0.2f);
-                y_offsetAcmTime = UnityEngine.Random.Range(0.6f, 0.75f);
-                z_offsetAcmTime = UnityEngine.Random.Range(0.9f, 1.0f);
-                w_offsetAcmTime = UnityEngine.Random.Range(0.3f, 0.4f);
+                red = UnityEngine.Random.Range(0f, 0.2f);
+                green = UnityEngine.Random.Range(0.6f, 0.75f);
+                blue = UnityEngine.Random.Range(0.9f, 1.0f);
+                alpha = UnityEngine.Random.Range(0.3f, 0.4f);
 
                 if (i >= borderStart)
                 {
-                    x_offsetAcmTime = UnityEngine.Random.Range(0f, 0.2f);
-                    y_offsetAcmTime = UnityEngine.Random.Range(0.5f, 0.6f);
-                    z_offsetAcmTime = UnityEngine.Random.Range(0.95f, 1f);
-                    w_offsetAcmTime = UnityEngine.Random.Range(0.25f, 0.4f);
+                    red = UnityEngine.Random.Range(0f, 0.2f);
+                    green = UnityEngine.Random.Range(0.5f, 0.6f);
+                    blue = UnityEngine.Random.Range(0.95f, 1f);
+                    alpha = UnityEngine.Random.Range(0.25f, 0.4f);
                 }
             }
-            colors[i] = new Color(x_offsetAcmTime, y_offsetAcmTime, z_offsetAcmTime, w_offsetAcmTime);
+            colors[i] = new Color(red, green, blue, alpha);
         }
 
         // Instantiate 
