@@ -94,11 +94,11 @@ public class WaterSurface : MonoBehaviour
 
                 // One random spread per cell moves its corners outward by 0.1 to 0.2 units, so
                 // neighbouring cells overlap slightly.
-                float tptVertexPos = UnityEngine.Random.Range(0.1f, 0.2f);
-                BL += Vector3.back * tptVertexPos + Vector3.left * tptVertexPos;
-                BR += Vector3.back * tptVertexPos + Vector3.right * tptVertexPos;
-                FR += Vector3.forward * tptVertexPos + Vector3.right * tptVertexPos;
-                FL += Vector3.forward * tptVertexPos + Vector3.left * tptVertexPos;
+                float spread = UnityEngine.Random.Range(0.1f, 0.2f);
+                BL += Vector3.back * spread + Vector3.left * spread;
+                BR += Vector3.back * spread + Vector3.right * spread;
+                FR += Vector3.forward * spread + Vector3.right * spread;
+                FL += Vector3.forward * spread + Vector3.left * spread;
 
                 float magnitude = 0.01f;
                 // The names do not match the corners used: FRLeft and FRRight are offsets of BR,
@@ -147,15 +147,15 @@ public class WaterSurface : MonoBehaviour
                 int c = (loopRange + 1) + (j + 1) * m_width;
                 int d = (loopRange + 0) + (j + 1) * m_width;
 
-                Vector3 prtDown = BL + Vector3.down * borderHeight;
-                Vector3 down = FL + Vector3.down * borderHeight;
+                Vector3 BLDown = BL + Vector3.down * borderHeight;
+                Vector3 FLDown = FL + Vector3.down * borderHeight;
 
                 ver[verticesIndex++] = BL;
-                ver[verticesIndex++] = prtDown;
+                ver[verticesIndex++] = BLDown;
                 ver[verticesIndex++] = FL;
                 ver[verticesIndex++] = FL;
-                ver[verticesIndex++] = prtDown;
-                ver[verticesIndex++] = down;
+                ver[verticesIndex++] = BLDown;
+                ver[verticesIndex++] = FLDown;
 
 
                 // Fill Index
@@ -184,16 +184,16 @@ public class WaterSurface : MonoBehaviour
                 int c = (loopRange + 1) + (j + 1) * m_width;
                 int d = (loopRange + 0) + (j + 1) * m_width;
 
-                Vector3 prtDown = BL + Vector3.down * borderHeight;
-                Vector3 down = FL + Vector3.down * borderHeight;
+                Vector3 BLDown = BL + Vector3.down * borderHeight;
+                Vector3 FLDown = FL + Vector3.down * borderHeight;
                 
 
                 ver[verticesIndex++] = FL;
-                ver[verticesIndex++] = prtDown;
+                ver[verticesIndex++] = BLDown;
                 ver[verticesIndex++] = BL;
 
-                ver[verticesIndex++] = down;
-                ver[verticesIndex++] = prtDown;
+                ver[verticesIndex++] = FLDown;
+                ver[verticesIndex++] = BLDown;
                 ver[verticesIndex++] = FL;
 
                 // Fill Index
@@ -221,16 +221,16 @@ public class WaterSurface : MonoBehaviour
                 int c = (i + 1) + (loopRange + 1) * m_width;
                 int d = (i + 0) + (loopRange + 1) * m_width;
 
-                Vector3 prtDown = BL + Vector3.down * borderHeight;
-                Vector3 down = BR + Vector3.down * borderHeight;
+                Vector3 BLDown = BL + Vector3.down * borderHeight;
+                Vector3 BRDown = BR + Vector3.down * borderHeight;
 
 
                 ver[verticesIndex++] = BR;
-                ver[verticesIndex++] = prtDown;
+                ver[verticesIndex++] = BLDown;
                 ver[verticesIndex++] = BL;
 
-                ver[verticesIndex++] = down;
-                ver[verticesIndex++] = prtDown;
+                ver[verticesIndex++] = BRDown;
+                ver[verticesIndex++] = BLDown;
                 ver[verticesIndex++] = BR;
 
                 // Fill Index
@@ -258,17 +258,17 @@ public class WaterSurface : MonoBehaviour
                 int c = (i + 1) + (loopRange + 1) * m_width;
                 int d = (i + 0) + (loopRange + 1) * m_width;
 
-                Vector3 prtDown = BL + Vector3.down * borderHeight;
-                Vector3 down = BR + Vector3.down * borderHeight;
+                Vector3 BLDown = BL + Vector3.down * borderHeight;
+                Vector3 BRDown = BR + Vector3.down * borderHeight;
 
 
                 ver[verticesIndex++] = BL;
-                ver[verticesIndex++] = prtDown;
+                ver[verticesIndex++] = BLDown;
                 ver[verticesIndex++] = BR;
 
                 ver[verticesIndex++] = BR;
-                ver[verticesIndex++] = prtDown;
-                ver[verticesIndex++] = down;
+                ver[verticesIndex++] = BLDown;
+                ver[verticesIndex++] = BRDown;
 
                 // Fill Index
                 m_sharedIndex[sharedIndicesIndex++] = a;
