@@ -60,8 +60,8 @@ public class WebApplicationSystem : MonoBehaviour
     {
         string default_mail = "feedback@mail.example";
 
-        string subject = openEscapeURL("VELBELIX - Suggestion / Feedback");
-        string body = openEscapeURL("Please Enter Message Here : \n\n");
+        string subject = escapeURL("VELBELIX - Suggestion / Feedback");
+        string body = escapeURL("Please Enter Message Here : \n\n");
 
         string geo_link = "mailto:" + default_mail + "?subject=" + subject + "&body=" + body;
 
@@ -82,7 +82,7 @@ public class WebApplicationSystem : MonoBehaviour
         openURL(geo_link);
     }
 
-    private string openEscapeURL(string url)
+    private string escapeURL(string url)
     {
         // EscapeURL encodes spaces as '+', which mail clients can show literally in a mailto
         // subject or body, so they are changed to %20.
