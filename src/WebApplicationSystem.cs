@@ -52,8 +52,8 @@ public class WebApplicationSystem : MonoBehaviour
 
     public void sendSubscribeEmail()
     {
-        string geo_link = "http://steamcommunity.com/groups/exampledev";
-        openURL(geo_link);
+        string link = "http://steamcommunity.com/groups/exampledev";
+        openURL(link);
     }
 
     public void sendSuggestionEmail()
@@ -63,23 +63,23 @@ public class WebApplicationSystem : MonoBehaviour
         string subject = escapeURL("VELBELIX - Suggestion / Feedback");
         string body = escapeURL("Please Enter Message Here : \n\n");
 
-        string geo_link = "mailto:" + default_mail + "?subject=" + subject + "&body=" + body;
+        string link = "mailto:" + default_mail + "?subject=" + subject + "&body=" + body;
 
-        openURL(geo_link);
+        openURL(link);
     }
 
     public void followFacebook()
     {
-        string geo_link = "https://www.facebook.com/exampledev";
+        string link = "https://www.facebook.com/exampledev";
 
-        openURL(geo_link);
+        openURL(link);
     }
 
     public void followTwitter()
     {
-        string geo_link = "https://www.twitter.com/exampledev";
+        string link = "https://www.twitter.com/exampledev";
 
-        openURL(geo_link);
+        openURL(link);
     }
 
     private string escapeURL(string url)
