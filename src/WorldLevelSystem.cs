@@ -290,8 +290,8 @@ public partial class WorldLevelSystem
                     priceText.enabled = true;
                     // The store lookup takes the island item type from getWorldIslandType, not the
                     // primary type 50000 + i.
-                    int islandIndex = getWorldIslandType(i);
-                    string priceString = GameEngine.m_storeIAP.getProductPriceAndCurrencyByItemType(islandIndex);
+                    int islandType = getWorldIslandType(i);
+                    string priceString = GameEngine.m_storeIAP.getProductPriceAndCurrencyByItemType(islandType);
                     priceText.text = GameEngine.m_languageSystem.getHighlightedText((priceString));
                     GameEngine.m_languageSystem.setLanguageFont(levelText);
                 }
