@@ -165,8 +165,7 @@ public partial class WorldLevelSystem
      */
 	public string getMissionName()
 	{
-		string missionName = string.Empty;
-		missionName = GameEngine.m_languageSystem.getMissionName (m_currentWorld, m_currentLevel);
+		string missionName = GameEngine.m_languageSystem.getMissionName (m_currentWorld, m_currentLevel);
 		return missionName;
 	}
 
@@ -177,8 +176,7 @@ public partial class WorldLevelSystem
      */
 	public string getMissionDescription()
 	{
-		string missionDesc = string.Empty;
-		missionDesc = GameEngine.m_languageSystem.getMissionDescription (m_currentWorld, m_currentLevel);
+		string missionDesc = GameEngine.m_languageSystem.getMissionDescription (m_currentWorld, m_currentLevel);
 		return missionDesc;
 	}
 
