@@ -410,7 +410,7 @@ public partial class WorldLevelSystem
 
 			PhysicsChest physicsChest = obj.GetComponent<PhysicsChest> ();
 			//Set chest value
-			int value = (int)Random.Range (1, 6) * (m_currentWorld - 1);
+			int value = Random.Range (1, 6) * (m_currentWorld - 1);
 			if (value <= 0)
 				value = 1;
 
