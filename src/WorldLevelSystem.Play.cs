@@ -626,7 +626,7 @@ public partial class WorldLevelSystem
 		// Counting starts at world 2, skipping index 0 and world 1 (Sandbox).
 		int world_indx = 2;
 		//For loop to find the total number of levels completed.
-		for (int level_indx = GameEngine.m_worldLevelSystem.m_worldLevels.Count, n = world_indx; n < level_indx; n++) {
+		for (int world_levels_count = GameEngine.m_worldLevelSystem.m_worldLevels.Count, n = world_indx; n < world_levels_count; n++) {
 			for (int mission_indx = 0; mission_indx < GameEngine.m_worldLevelSystem.m_worldLevels [n].m_bMissionsCompleted.Count; mission_indx++) {
 				//Check if each mission is completed or not. "Completed" is true, otherwise false.
 				if (GameEngine.m_worldLevelSystem.m_worldLevels [n].m_bMissionsCompleted[mission_indx])
