@@ -425,24 +425,24 @@ public partial class WorldLevelSystem
 				physicsChest.transform.position = pos;
 				//**** Check chest position to make sure they are not inside the rock
 				//Check if a chest is clipping the rocky mountain
-				bool result = false;
+				bool bClearOfRock = false;
 				// Requires |x| > 20, so x must end up in (20, 90].
 				if (Mathf.Abs(physicsChest.transform.position.x) > 20f) {
-					result = true;
+					bClearOfRock = true;
 				} else {
-					result = false;
+					bClearOfRock = false;
 				}
 
-				bool bIsAnotherChestCloseBy = false;
+				bool bNotCollided = false;
 				// True only while the chest's m_bCollisionTriggered is false.
 				if (!physicsChest.m_bCollisionTriggered) {
-					bIsAnotherChestCloseBy = true;
+					bNotCollided = true;
 				} else {
-					bIsAnotherChestCloseBy = false;
+					bNotCollided = false;
 				}
 
 				//Check if chest is above water
-				bool builder = false;
+				bool bHeightOk = false;
 				Vector3 dir = Vector3.down;
 				RaycastHit hit;
 				float raycastDistance = 5f;
@@ -454,24 +454,24 @@ public partial class WorldLevelSystem
 					distance = hit.distance;
 					if (hit.collider.tag == "WaterCollider") {
 						//Means a chest may be generated underwater
-						builder = true;
+						bHeightOk = true;
 					} else if (distance <= raycastDistance) {
-						builder = true;
+						bHeightOk = true;
 					} else {
-						if (result && bIsAnotherChestCloseBy) {
+						if (bClearOfRock && bNotCollided) {
 							physicsChest.transform.position = hit.point + Vector3.up * raycastDistance;
-							builder = true;
+							bHeightOk = true;
 						} else {
-							builder = false;
+							bHeightOk = false;
 						}
 					}
 				} else {
-					builder = true;
+					bHeightOk = true;
 				}
 
 
 				//Break the loop if all requirement are satisfied. 
-				if (result && bIsAnotherChestCloseBy && builder) {
+				if (bClearOfRock && bNotCollided && bHeightOk) {
 					// The loop exits only when all three checks pass; otherwise it tries a new
 					// random position.
 					break; 
