@@ -26,7 +26,7 @@ namespace Com.Google.Android.Gms.Games.Stats
 		/// a pending result that provides the <see cref="Stats_LoadPlayerStatsResultObject"/> to
 		/// process.
 		/// </returns>
-		Com.Google.Android.Gms.Common.Api.PendingResult<Stats_LoadPlayerStatsResultObject> loadPlayerStats (GoogleApiClient arg_GoogleApiClient_1, bool arg_bool_2);
+		Com.Google.Android.Gms.Common.Api.PendingResult<Stats_LoadPlayerStatsResultObject> loadPlayerStats (GoogleApiClient apiClient, bool forceReload);
 	}
 
 	/// <summary>
