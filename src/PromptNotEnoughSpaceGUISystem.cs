@@ -30,15 +30,15 @@ public class PromptNotEnoughSpaceGUISystem : PromptGUISystem
 	public void updateText()
 	{
 		Transform trans = m_prefabGUI.transform;
-		Text txtForInitSlots = trans.GetComponentInChildren<Text>();
+		Text txtContent = trans.GetComponentInChildren<Text>();
 		// A prefab with no Text child is left as it is, without an error.
-		if( txtForInitSlots == null )
+		if( txtContent == null )
 		{
 			return;
 		}
 
-		txtForInitSlots.text = GameEngine.m_languageSystem.getNotEnoughSpaceToLoadText();
-		GameEngine.m_languageSystem.setLanguageFont( txtForInitSlots );
+		txtContent.text = GameEngine.m_languageSystem.getNotEnoughSpaceToLoadText();
+		GameEngine.m_languageSystem.setLanguageFont( txtContent );
 
 	}
 

@@ -27,15 +27,15 @@ public class PromptNotificationGUISystem : PromptGUISystem
 	public void setContentText( string content)
 	{
 		Transform trans = m_prefabGUI.transform;
-		Text txtForInitSlots = trans.GetComponentInChildren<Text>();
+		Text txtContent = trans.GetComponentInChildren<Text>();
 		// If the prefab has no Text child, nothing is changed.
-		if( txtForInitSlots == null )
+		if( txtContent == null )
 		{
 			return;
 		}
 
-		txtForInitSlots.text = content;
-		GameEngine.m_languageSystem.setLanguageFont( txtForInitSlots );
+		txtContent.text = content;
+		GameEngine.m_languageSystem.setLanguageFont( txtContent );
 
 	}
 

@@ -59,9 +59,9 @@ public class PromptQuitGUISystem
 		Transform trans = GameObject.Find("PromptQuitGUI").transform;
 		// Unlike the prefab prompts, this has no null check; the scene object must have a Text
 		// child.
-		Text txtForInitSlots = trans.GetComponentInChildren<Text>();
-		txtForInitSlots.text = GameEngine.m_languageSystem.getQuitPromptText();
-		GameEngine.m_languageSystem.setLanguageFont( txtForInitSlots );
+		Text txtContent = trans.GetComponentInChildren<Text>();
+		txtContent.text = GameEngine.m_languageSystem.getQuitPromptText();
+		GameEngine.m_languageSystem.setLanguageFont( txtContent );
 
 	}
 

@@ -28,14 +28,14 @@ public class PromptRestorePurchasedGUISystem : PromptGUISystem
 	public void setContentText( string content)
 	{
 		Transform trans = m_prefabGUI.transform;
-		Text txtForInitSlots = trans.GetComponentInChildren<Text>();
-		if( txtForInitSlots == null )
+		Text txtContent = trans.GetComponentInChildren<Text>();
+		if( txtContent == null )
 		{
 			return;
 		}
 
-		txtForInitSlots.text = content;
-		GameEngine.m_languageSystem.setLanguageFont( txtForInitSlots );
+		txtContent.text = content;
+		GameEngine.m_languageSystem.setLanguageFont( txtContent );
 
 	}
 

@@ -28,14 +28,14 @@ public class PromptSaveGUISystem : PromptGUISystem
 	public void updateText()
 	{
 		Transform trans = m_prefabGUI.transform;
-		Text txtForInitSlots = trans.GetComponentInChildren<Text>();
-		if( txtForInitSlots == null )
+		Text txtContent = trans.GetComponentInChildren<Text>();
+		if( txtContent == null )
 		{
 			return;
 		}
 
-		txtForInitSlots.text = GameEngine.m_languageSystem.getOverwriteFileText();
-		GameEngine.m_languageSystem.setLanguageFont( txtForInitSlots );
+		txtContent.text = GameEngine.m_languageSystem.getOverwriteFileText();
+		GameEngine.m_languageSystem.setLanguageFont( txtContent );
 	}
 
 	// --------------------------------------------------------------------------

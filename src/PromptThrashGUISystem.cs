@@ -27,14 +27,14 @@ public class PromptThrashGUISystem : PromptGUISystem
 	public void updateText()
 	{
 		Transform trans = m_prefabGUI.transform;
-		Text txtForInitSlots = trans.GetComponentInChildren<Text>();
-		if( txtForInitSlots == null )
+		Text txtContent = trans.GetComponentInChildren<Text>();
+		if( txtContent == null )
 		{
 			return;
 		}
 
-		txtForInitSlots.text = GameEngine.m_languageSystem.getThrashPromptText();
-		GameEngine.m_languageSystem.setLanguageFont( txtForInitSlots );
+		txtContent.text = GameEngine.m_languageSystem.getThrashPromptText();
+		GameEngine.m_languageSystem.setLanguageFont( txtContent );
 
 	}
 

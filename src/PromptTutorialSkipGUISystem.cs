@@ -23,14 +23,14 @@ public class PromptTutorialSkipGUISystem:PromptGUISystem
         }
 
         Transform trans = m_prefabGUI.transform;
-        Text txtForInitSlots = trans.GetComponentInChildren<Text>();
-        if(txtForInitSlots == null)
+        Text txtContent = trans.GetComponentInChildren<Text>();
+        if(txtContent == null)
         {
             return;
         }
-        GameEngine.m_languageSystem.setLanguageFont(txtForInitSlots);
+        GameEngine.m_languageSystem.setLanguageFont(txtContent);
 
-        txtForInitSlots.text = text;
+        txtContent.text = text;
     }
 
     // ==========================================================================
