@@ -134,7 +134,7 @@ public class TutorialSystem
 	/// details). Returns whether it may go ahead: always when no step waits for something else;
 	/// the input a step expects also moves the tutorial on.
 	/// </summary>
-	public bool triggerInputEvent(int eventID, int gridX, int gridY, int a, int b, int c)
+	public bool triggerInputEvent(int eventID, int gridX, int gridY, int type, int direction, int c)
 	{
 		if(m_stateMachine.m_currentState == m_stateIdle || m_expectedEventID == EXPECT_ANY)
 		{
