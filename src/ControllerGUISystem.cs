@@ -458,7 +458,7 @@ public class ControllerGUISystem
         float offset_height = 0.5f;
         float offset_width1 = GridSizeW * 3.85f;
         // These are bare factors, unlike setupGUIPosition where they are already multiplied by
-        // GridSizeW/GridSizeH. They are scaled in lines 426 to 430, so the results match: 1.5 *
+        // GridSizeW/GridSizeH. They are scaled below, so the results match: 1.5 *
         // 0.9 = 1.35 wide and 1.5 * 0.48 = 0.72 high.
         float offset_width2 = 0.9f;
         float offset_height2 = 0.48f;
