@@ -30,10 +30,10 @@ public class sGrabberColliderTriggerEvent :MonoBehaviour
 		
 		//the owner object is the grabber
 		sGrabberObject ownerObject = sGrabberObject.getGrabberObject(phyObject);
-		if(rootObject.tag == "PlatformCollider" && ownerObject != null && ownerObject.isGrabbingPlatformCollider() == false)
+		if(ownerObject == null)
 			return;
 		
-		if(ownerObject == null)
+		if(rootObject.tag == "PlatformCollider" && ownerObject.isGrabbingPlatformCollider() == false)
 			return;
 
 		if(ownerObject.isGrabbingEnabled() && rootObject.tag == "PlatformCollider")
