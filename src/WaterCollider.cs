@@ -110,12 +110,14 @@ public class WaterCollider : MonoBehaviour
         }
         else
         {
-            // physicsObj is used in this branch without a null check, so the root must carry a
-            // PhysicsObject.
+            // A root with no PhysicsObject has no default to go back to, so its angular drag stays.
             Rigidbody parentRigidbody = collideObject.transform.root.GetComponent<Rigidbody>();
             if (parentRigidbody != null)
             {
-                parentRigidbody.angularDrag = physicsObj.m_defaultAngularDrag;
+                if (physicsObj != null)
+                {
+                    parentRigidbody.angularDrag = physicsObj.m_defaultAngularDrag;
+                }
                 parentRigidbody.drag = 0;
             }
             return;

@@ -254,6 +254,24 @@ public class SimulationTests : GameTest
 		Assert.Equal(rescued + 1, GameEngine.m_playerSystem.m_rescued);
 	}
 
+	[Fact]
+	public void aChildColliderLeavingTheWaterTakesTheWaterDragOffItsRoot()
+	{
+		startToDesignMode();
+		GameObject water = new GameObject("Water");
+		water.AddComponent<WaterCollider>();
+		GameObject root = new GameObject("Crate");
+		Rigidbody body = root.AddComponent<Rigidbody>();
+		GameObject child = new GameObject("Side");
+		child.transform.parent = root.transform;
+		BoxCollider side = child.AddComponent<BoxCollider>();
+
+		EngineLoop.sendMessage(water, "OnTriggerEnter", side);
+		Assert.Equal(WaterCollider.WATER_VELOCITY_DRAG, body.drag);
+		EngineLoop.sendMessage(water, "OnTriggerExit", side);
+		Assert.Equal(0.0f, body.drag);
+	}
+
 	// ==========================================================================
 	// Helpers
 
