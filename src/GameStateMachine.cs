@@ -1212,7 +1212,7 @@ int intSec = (int)timerInSec;
 int intMilli = (int)((timerInSec - intSec) * 1000.0f);
 
 GameEngine.m_missionCompleteGUISystem.setRacingSecText(intSec.ToString());
-GameEngine.m_missionCompleteGUISystem.setRacingMilliText(intMilli.ToString());
+GameEngine.m_missionCompleteGUISystem.setRacingMilliText(intMilli.ToString("000"));
 
 GameEngine.m_narratorSystem.m_gui.destroyGUI();
 GameEngine.m_missionCompleteBGMSystem.playLevelCompletedShowResult();

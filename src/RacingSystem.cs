@@ -85,7 +85,7 @@ public class RacingSystem : PromptGUISystem
 		if(GameEngine.m_playerSystem.m_racingBestTimer > 0.0f)
 		{
 			m_textBestTimerSec.text = intSec.ToString();
-			m_textBestTimerMilli.text = intMilli.ToString();
+			m_textBestTimerMilli.text = intMilli.ToString("000");
 		}
 		else
 		{
@@ -126,6 +126,6 @@ public class RacingSystem : PromptGUISystem
 		int intMilli = (int)((m_elapsedTimer - intSec) * 1000.0f);
 
 		m_textTimerSec.text = intSec.ToString();
-		m_textTimerMilli.text = intMilli.ToString();
+		m_textTimerMilli.text = intMilli.ToString("000");
 	}
 }

@@ -313,8 +313,10 @@ public class WorldLevelTests : GameTest
 		Assert.Equal("2", countdownSprite());
 		runUntil(GameEngine.m_stateRacing, 300);
 		Assert.Equal(((int)best).ToString(), GameEngine.m_racingSystem.m_textBestTimerSec.text);
-		Assert.Equal(((int)((best - (int)best) * 1000.0f)).ToString(), GameEngine.m_racingSystem.m_textBestTimerMilli.text);
-		frames(90);
+		Assert.Equal(((int)((best - (int)best) * 1000.0f)).ToString("000"), GameEngine.m_racingSystem.m_textBestTimerMilli.text);
+		frames(4);
+		Assert.Equal("050", GameEngine.m_racingSystem.m_textTimerMilli.text);
+		frames(86);
 		Assert.Equal("1", GameEngine.m_racingSystem.m_textTimerSec.text);
 		rescueEveryone();
 		runUntil(GameEngine.m_stateRacingShowResult, 100);
@@ -323,7 +325,7 @@ public class WorldLevelTests : GameTest
 		float time = GameEngine.m_playerSystem.m_racingTimer;
 		Assert.InRange(time, 1.45f, 1.5f);
 		Assert.Equal("1", missionCompleteText("TextSec"));
-		Assert.Equal(((int)((time - 1) * 1000.0f)).ToString(), missionCompleteText("TextMilli"));
+		Assert.Equal(((int)((time - 1) * 1000.0f)).ToString("000"), missionCompleteText("TextMilli"));
 	}
 
 	// --------------------------------------------------------------------------
@@ -414,4 +416,5 @@ public class WorldLevelTests : GameTest
 		startToLevelSelection();
 		Assert.Equal(faster, worlds.getTimeCompletedInLevel(11, 0));
 	}
+
 }
