@@ -455,58 +455,6 @@ public partial class WorldLevelSystem
 		terrainPositions4.Add (new Vector3 (-28.76298f,-19.16706f,GameEngine.m_terrainPositionZ));
 		terrainRotations4.Add (new Quaternion (0f, 0f, -0.4964266f, 0.8680788f));
 		
-		terrainTypes4.Add (10067);
-		terrainPositions4.Add (new Vector3 (-25.27879f,-0.8158342f,GameEngine.m_terrainPositionZ));
-		terrainRotations4.Add (new Quaternion (0f, 0f, -0.1184781f, 0.9929567f));
-		
-		terrainTypes4.Add (10068);
-		terrainPositions4.Add (new Vector3 (-23.23482f,1.228972f,GameEngine.m_terrainPositionZ));
-		terrainRotations4.Add (new Quaternion (0f, 0f, -0.1261217f, 0.9920148f));
-		
-		terrainTypes4.Add (10056);
-		terrainPositions4.Add (new Vector3 (-26.6872f,-0.9436491f,GameEngine.m_terrainPositionZ));
-		terrainRotations4.Add (new Quaternion (0f, 0f, 0f, 1f));
-		
-		terrainTypes4.Add (10058);
-		terrainPositions4.Add (new Vector3 (-31.50864f,-10.58651f,GameEngine.m_terrainPositionZ));
-		terrainRotations4.Add (new Quaternion (0f, 0f, 0.3920574f, 0.9199408f));
-		
-		terrainTypes4.Add (10059);
-		terrainPositions4.Add (new Vector3 (-34.83229f,-9.006415f,GameEngine.m_terrainPositionZ));
-		terrainRotations4.Add (new Quaternion (0f, 0f, 0.330385f, 0.9438463f));
-		
-		terrainTypes4.Add (10065);
-		terrainPositions4.Add (new Vector3 (46.70526f,-24.84534f,GameEngine.m_terrainPositionZ));
-		terrainRotations4.Add (new Quaternion (0f, 0f, -0.5567017f, -0.8307125f));
-		
-		terrainTypes4.Add (10064);
-		terrainPositions4.Add (new Vector3 (57.30053f,-28.06162f,GameEngine.m_terrainPositionZ));
-		terrainRotations4.Add (new Quaternion (0f, 0f, -0.1545246f, 0.9879889f));
-		
-		terrainTypes4.Add (10066);
-		terrainPositions4.Add (new Vector3 (60.92509f,-26.42469f,GameEngine.m_terrainPositionZ));
-		terrainRotations4.Add (new Quaternion (0f, 0f, 0.3276822f, 0.944788f));
-		
-		terrainTypes4.Add (10046);
-		terrainPositions4.Add (new Vector3 (40.35962f,-28.15088f,GameEngine.m_terrainPositionZ));
-		terrainRotations4.Add (new Quaternion (0f, 0f, 0f, 1f));
-		
-		terrainTypes4.Add (10046);
-		terrainPositions4.Add (new Vector3 (70.75675f,-28.38899f,GameEngine.m_terrainPositionZ));
-		terrainRotations4.Add (new Quaternion (0f, 0f, 0f, 1f));
-		
-		terrainTypes4.Add (10041);
-		terrainPositions4.Add (new Vector3 (61.9688f,-28.2997f,GameEngine.m_terrainPositionZ));
-		terrainRotations4.Add (new Quaternion (0f, 0f, -0.1479428f, 0.9889959f));
-		
-		terrainTypes4.Add (10050);
-		terrainPositions4.Add (new Vector3 (80.6272f,-29.43267f,GameEngine.m_terrainPositionZ));
-		terrainRotations4.Add (new Quaternion (0f, 0f, 0f, 1f));
-		
-		terrainTypes4.Add (10072);
-		terrainPositions4.Add (new Vector3 (-14.71337f,-20.85333f,GameEngine.m_terrainPositionZ));
-		terrainRotations4.Add (new Quaternion (0f, 0f, 0.2164171f, -0.9763011f));
-		
 		terrainTypes4.Add (10058);
 		terrainPositions4.Add (new Vector3 (16.89951f,-8.590051f,GameEngine.m_terrainPositionZ));
 		// Equal to (0, 0, -0.7372366, 0.6756347), a turn of about -95°, roughly a quarter circle.

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.UI;
 using Xunit;
@@ -417,4 +418,20 @@ public class WorldLevelTests : GameTest
 		Assert.Equal(faster, worlds.getTimeCompletedInLevel(11, 0));
 	}
 
+	[Fact]
+	public void noLevelPlacesTheSameTerrainPieceTwiceInOnePlace()
+	{
+		startToLevelSelection();
+		foreach(LevelSystem world in worlds.m_worldLevels)
+		{
+			for(int level = 0; level < world.m_terrainTypes.Count; level++)
+			{
+				HashSet<string> pieces = new HashSet<string>();
+				for(int i = 0; i < world.m_terrainTypes[level].Count; i++)
+				{
+					Assert.True(pieces.Add(world.m_terrainTypes[level][i] + " " + world.m_terrainPositions[level][i] + " " + world.m_terrainRotations[level][i]));
+				}
+			}
+		}
+	}
 }
